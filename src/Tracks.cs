@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using Microsoft.VisualBasic;
 using System.Runtime.InteropServices;
 using System;
-using System.Windows.Forms;
 using System.Data.SQLite;
 using System.Xml.Linq;
 using System.Linq;
@@ -15,7 +14,7 @@ using System.Linq;
 
 namespace Tracks
 {
-    public class Tracks
+    public partial class Tracks
     {
 
 
@@ -119,6 +118,17 @@ namespace Tracks
             int Anzahl = XE.Elements(XName.Get("Gleissystem", "")).ElementAtOrDefault(_GleisSystemID).Elements(XName.Get("Gleis", "")).Count();
 
             return Anzahl;
+        }
+
+
+        /*  Hängt einen Fehlertext als Zeile an die Fehlerliste Fehler.txt im Arbeitsverzeichnis an (wird bei Bedarf angelegt)
+         *  
+         *  Parameter: 
+         *  _Text             - Fehlertext
+         */
+        private void FehlerText_Schreiben(string _Text)
+        {
+            System.IO.File.AppendAllText("Fehler.txt", _Text + Environment.NewLine);
         }
     }
 

@@ -7,7 +7,7 @@ using Microsoft.VisualBasic.CompilerServices;
 
 namespace Tracks
 {
-	public class Tracks
+	public partial class Tracks
 	{
 		public bool SG_Schreiben(XElement _XE, object _Liste, int _Index)
 		{

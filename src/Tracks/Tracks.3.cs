@@ -8,7 +8,7 @@ namespace Tracks {
     /// <summary>
     ///Diese Klasse ist für alles was mit Gleismodulen zu tun hat
     ///</summary>
-    public class Tracks {
+    public partial class Tracks {
         
         /// <summary>
         ///Objekt an XML schreiben

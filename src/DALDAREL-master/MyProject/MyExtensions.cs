@@ -16,6 +16,11 @@ namespace Tracks.My
                 : string.Empty;
         }
 
+        internal static string get_AttributeValue(IEnumerable<XElement> elementsToTest, XName xn)
+        {
+            return get_AttributeValue(elementsToTest.FirstOrDefault(), xn);
+        }
+
         internal static void set_AttributeValue(XElement elementToTest, XName xn, object value)
         {
             if (elementToTest != null)

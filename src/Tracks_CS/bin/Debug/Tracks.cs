@@ -7,7 +7,7 @@ using System.Xml.Linq;
 
 namespace Tracks
 {
-    public class Tracks
+    public partial class Tracks
     {
 
         public object GL_Lesen(int _GleisSystemID, int _Index, XElement _XE, int _Rot, int _Gruen, int _Blau, object _Liste2, object _ListeStile)
