@@ -35,6 +35,21 @@ namespace Tracks.Tests
         }
 
         [Fact]
+        public void KL_Schreiben_legt_verschobenen_Kollektor_an()
+        {
+            var XE = Anlage.Laden();
+            var Kollektor = (Daten_Kollektor)T.Kollektor_Lesen(XE, 0);
+
+            T.KL_Schreiben(XE, Kollektor, 10, 20);
+
+            var Neu = (Daten_Kollektor)T.Kollektor_Lesen(XE, 1);
+            Assert.Equal(3, Neu.ID);
+            Assert.Equal(new[] { "7/1", "8/1", "9/2" }, Neu.Gleis.Select(G => G.gleisID + "/" + G.gleissystemID));
+            Assert.Equal(new[] { 110.5, 220, 1 }, new[] { Neu.PosX, Neu.PosY, Neu.PosZ });
+            Assert.Equal(1, Neu.DirX);
+        }
+
+        [Fact]
         public void IM_Nr_holen_ohne_passende_Gebaeudesammlung_gibt_null()
         {
             Assert.Null(T.IM_Nr_holen(Anlage.Laden(), 9));
@@ -59,6 +74,27 @@ namespace Tracks.Tests
             Assert.True(T._3D_Kamera_Loeschen(XE, 0));
             Assert.Equal("Strecke", (string)XE.Element("Kamera3D").Element("Kammera").Attribute("name"));
             Assert.False(T._3D_Kamera_Loeschen(XE, 5));
+        }
+
+        [Fact]
+        public void _3D_Kamera_Schreiben_ueberschreibt_Kamera_mit_beiden_Gleisorten()
+        {
+            var XE = Anlage.Laden();
+            var Liste = new List<Daten_3DKamera> { new Daten_3DKamera(), new Daten_3DKamera { id = 2, name = "Strecke", MarkedZOfs = "0", Beschreibung = "Blick", Gleisort_gleisID = 5, Gleisort2_gleisID = 6 } };
+            T._3D_Kamera_Neu(XE, Liste, 1);
+            Liste[1].name = "Tunnel";
+            Liste[1].SubDist = 2.5f;
+            Liste[1].Gleisort_parameter = 30;
+            Liste[1].Gleisort2_gleisID = 9;
+            Liste[1].Gleisort2_parameter = 40;
+
+            Assert.True((bool)T._3D_Kamera_Schreiben(XE, Liste, 1));
+
+            var Kamera = XE.Element("Kamera3D").Elements("Kammera").ElementAt(1);
+            Assert.Equal("Tunnel", (string)Kamera.Attribute("name"));
+            Assert.Equal("2.5", (string)Kamera.Attribute("SubDist"));
+            Assert.Equal(new[] { "5", "30" }, new[] { (string)Kamera.Element("Gleisort").Attribute("gleisID"), (string)Kamera.Element("Gleisort").Attribute("parameter") });
+            Assert.Equal(new[] { "9", "40" }, new[] { (string)Kamera.Element("Gleisort2").Attribute("gleisID"), (string)Kamera.Element("Gleisort2").Attribute("parameter") });
         }
 
         [Fact]

@@ -53,6 +53,22 @@ namespace Tracks.Tests
         }
 
         [Fact]
+        public void GL_Lesen_nimmt_den_Stilnamen_aus_der_Stilliste()
+        {
+            var XE = Anlage.Laden();
+            Stile.Add(new Daten_Stile { Name = "Standardgleis", gsbName = @"\GLEISSTILE\GLEISE\STANDARD.GSB" });
+
+            var Gerade = (Daten_Gleis)T.GL_Lesen(0, 0, XE, 0, 0, 0, null, Stile);
+            var Bogen = (Daten_Gleis)T.GL_Lesen(0, 1, XE, 0, 0, 0, null, Stile);
+
+            Assert.Equal("Standardgleis", Gerade.StilName);
+            Assert.Equal(5, Gerade.GleisID);
+            Assert.Equal(15.005, Gerade.ZX, 3);
+            Assert.Null(Bogen.StilName);
+            Assert.Equal(6, Bogen.GleisID);
+        }
+
+        [Fact]
         public void GL_Schreiben_schreibt_geaenderte_Werte_mit_Punkt_zurueck()
         {
             var XE = Anlage.Laden();
@@ -134,6 +150,26 @@ namespace Tracks.Tests
             Assert.Equal(6, SGBogen.GleisID);
             Assert.Equal(16.005, SGBogen.SX, 3);
             Assert.Equal(-21, SGBogen.SY, 3);
+        }
+
+        [Fact]
+        public void SG_Schreiben_schreibt_das_gelesene_Signal_zurueck()
+        {
+            var XE = Anlage.Laden();
+            var Liste = new List<Daten_Signal> { (Daten_Signal)T.SG_Lesen(XE, 0, 0, 0, 0, 0, 0, GleiseLesen(XE)[0]) };
+            Liste[0].stellung = 2;
+            Liste[0].Delay = 7;
+            Liste[0].Fn[1] = "Langsam";
+
+            Assert.True(T.SG_Schreiben(XE, Liste, 0));
+
+            var SG = (Daten_Signal)T.SG_Lesen(XE, 0, 0, 0, 0, 0, 0, GleiseLesen(XE)[0]);
+            Assert.Equal(2, SG.stellung);
+            Assert.Equal(7, SG.Delay);
+            Assert.Equal(new List<string> { "Halt", "Langsam" }, SG.Fn);
+            var Anderes = XE.Elements("Gleissystem").ElementAt(1).Element("Gleis").Element("Meldung").Element("Signal");
+            Assert.Equal("1", (string)Anderes.Attribute("stellung"));
+            Assert.Equal("5", (string)Anderes.Attribute("Delay"));
         }
     }
 }

@@ -17,88 +17,89 @@ namespace Tracks
 			signalLista = (Daten_Signal)NewLateBinding.LateIndexGet(_Liste, new object[] { _Index }, null);
 			try
 			{
-				_XE.Elements("Gleissystem").ElementAtOrDefault(signalLista.GleisSystem).Elements("Gleis").ElementAtOrDefault(_Index).Elements("Meldung").ElementAtOrDefault(signalLista.SgID).SetAttributeValue("ParaOderAnti", signalLista.ParaOderAnti.ToString());
-				_XE.Elements("Gleissystem").ElementAtOrDefault(signalLista.GleisSystem).Elements("Gleis").ElementAtOrDefault(_Index).Elements("Meldung").ElementAtOrDefault(signalLista.SgID).SetAttributeValue("fireOnPara", signalLista.fireOnPara.ToString());
-				_XE.Elements("Gleissystem").ElementAtOrDefault(signalLista.GleisSystem).Elements("Gleis").ElementAtOrDefault(_Index).Elements("Meldung").ElementAtOrDefault(signalLista.SgID).SetAttributeValue("fireOnAnti", signalLista.fireOnAnti.ToString());
-				_XE.Elements("Gleissystem").ElementAtOrDefault(signalLista.GleisSystem).Elements("Gleis").ElementAtOrDefault(_Index).Elements("Meldung").ElementAtOrDefault(signalLista.SgID).SetAttributeValue("clsid", signalLista.clsid);
-				_XE.Elements("Gleissystem").ElementAtOrDefault(signalLista.GleisSystem).Elements("Gleis").ElementAtOrDefault(_Index).Elements("Meldung").ElementAtOrDefault(signalLista.SgID).SetAttributeValue("name", signalLista.name);
-				_XE.Elements("Gleissystem").ElementAtOrDefault(signalLista.GleisSystem).Elements("Gleis").ElementAtOrDefault(_Index).Elements("Meldung").ElementAtOrDefault(signalLista.SgID).SetAttributeValue("Key_Id", signalLista.Key_ID.ToString());
-				_XE.Elements("Gleissystem").ElementAtOrDefault(signalLista.GleisSystem).Elements("Gleis").ElementAtOrDefault(_Index).Elements("Meldung").ElementAtOrDefault(signalLista.SgID).SetAttributeValue("Hofs", signalLista.Hofs);
-				_XE.Elements("Gleissystem").ElementAtOrDefault(signalLista.GleisSystem).Elements("Gleis").ElementAtOrDefault(_Index).Elements("Meldung").ElementAtOrDefault(signalLista.SgID).SetAttributeValue("Vofs", signalLista.Vofs);
-				_XE.Elements("Gleissystem").ElementAtOrDefault(signalLista.GleisSystem).Elements("Gleis").ElementAtOrDefault(_Index).Elements("Meldung").ElementAtOrDefault(signalLista.SgID).SetAttributeValue("Routes", signalLista.Routes.ToString());
-				SetFirstValue(_XE.Elements("Gleissystem").ElementAtOrDefault(signalLista.GleisSystem).Elements("Gleis").ElementAtOrDefault(_Index).Elements("Meldung").ElementAtOrDefault(signalLista.SgID).Elements("KontaktZiel"), signalLista.KontaktZiel.ToString());
-				SetFirstAttributeValue(_XE.Elements("Gleissystem").ElementAtOrDefault(signalLista.GleisSystem).Elements("Gleis").ElementAtOrDefault(_Index).Elements("Meldung").ElementAtOrDefault(signalLista.SgID).Elements("Signal"), "stellung", signalLista.stellung.ToString());
-				SetFirstAttributeValue(_XE.Elements("Gleissystem").ElementAtOrDefault(signalLista.GleisSystem).Elements("Gleis").ElementAtOrDefault(_Index).Elements("Meldung").ElementAtOrDefault(signalLista.SgID).Elements("Signal"), "wirkungsdistanz", signalLista.wirkungsdistanz.ToString());
-				SetFirstAttributeValue(_XE.Elements("Gleissystem").ElementAtOrDefault(signalLista.GleisSystem).Elements("Gleis").ElementAtOrDefault(_Index).Elements("Meldung").ElementAtOrDefault(signalLista.SgID).Elements("Signal"), "StopAt", signalLista.StopAt.ToString());
-				SetFirstAttributeValue(_XE.Elements("Gleissystem").ElementAtOrDefault(signalLista.GleisSystem).Elements("Gleis").ElementAtOrDefault(_Index).Elements("Meldung").ElementAtOrDefault(signalLista.SgID).Elements("Signal"), "Delay", signalLista.Delay.ToString());
-				SetFirstAttributeValue(_XE.Elements("Gleissystem").ElementAtOrDefault(signalLista.GleisSystem).Elements("Gleis").ElementAtOrDefault(_Index).Elements("Meldung").ElementAtOrDefault(signalLista.SgID).Elements("Signal"), "ActDelay", signalLista.ActDelay.ToString());
-				SetFirstAttributeValue(_XE.Elements("Gleissystem").ElementAtOrDefault(signalLista.GleisSystem).Elements("Gleis").ElementAtOrDefault(_Index).Elements("Meldung").ElementAtOrDefault(signalLista.SgID).Elements("Signal"), "SignalData", signalLista.SignalData);
-				SetFirstAttributeValue(_XE.Elements("Gleissystem").ElementAtOrDefault(signalLista.GleisSystem).Elements("Gleis").ElementAtOrDefault(_Index).Elements("Meldung").ElementAtOrDefault(signalLista.SgID).Elements("Signal"), "Count", signalLista.Count.ToString());
+				_XE.Elements("Gleissystem").ElementAtOrDefault(signalLista.GleisSystem - 1).Elements("Gleis").ElementAtOrDefault(_Index).Elements("Meldung").ElementAtOrDefault(signalLista.SgID).SetAttributeValue("ParaOderAnti", signalLista.ParaOderAnti.ToString());
+				_XE.Elements("Gleissystem").ElementAtOrDefault(signalLista.GleisSystem - 1).Elements("Gleis").ElementAtOrDefault(_Index).Elements("Meldung").ElementAtOrDefault(signalLista.SgID).SetAttributeValue("fireOnPara", signalLista.fireOnPara.ToString());
+				_XE.Elements("Gleissystem").ElementAtOrDefault(signalLista.GleisSystem - 1).Elements("Gleis").ElementAtOrDefault(_Index).Elements("Meldung").ElementAtOrDefault(signalLista.SgID).SetAttributeValue("fireOnAnti", signalLista.fireOnAnti.ToString());
+				_XE.Elements("Gleissystem").ElementAtOrDefault(signalLista.GleisSystem - 1).Elements("Gleis").ElementAtOrDefault(_Index).Elements("Meldung").ElementAtOrDefault(signalLista.SgID).SetAttributeValue("clsid", signalLista.clsid);
+				_XE.Elements("Gleissystem").ElementAtOrDefault(signalLista.GleisSystem - 1).Elements("Gleis").ElementAtOrDefault(_Index).Elements("Meldung").ElementAtOrDefault(signalLista.SgID).SetAttributeValue("name", signalLista.name);
+				_XE.Elements("Gleissystem").ElementAtOrDefault(signalLista.GleisSystem - 1).Elements("Gleis").ElementAtOrDefault(_Index).Elements("Meldung").ElementAtOrDefault(signalLista.SgID).SetAttributeValue("Key_Id", signalLista.Key_ID.ToString());
+				_XE.Elements("Gleissystem").ElementAtOrDefault(signalLista.GleisSystem - 1).Elements("Gleis").ElementAtOrDefault(_Index).Elements("Meldung").ElementAtOrDefault(signalLista.SgID).SetAttributeValue("Hofs", signalLista.Hofs);
+				_XE.Elements("Gleissystem").ElementAtOrDefault(signalLista.GleisSystem - 1).Elements("Gleis").ElementAtOrDefault(_Index).Elements("Meldung").ElementAtOrDefault(signalLista.SgID).SetAttributeValue("Vofs", signalLista.Vofs);
+				_XE.Elements("Gleissystem").ElementAtOrDefault(signalLista.GleisSystem - 1).Elements("Gleis").ElementAtOrDefault(_Index).Elements("Meldung").ElementAtOrDefault(signalLista.SgID).SetAttributeValue("Routes", signalLista.Routes.ToString());
+				SetFirstValue(_XE.Elements("Gleissystem").ElementAtOrDefault(signalLista.GleisSystem - 1).Elements("Gleis").ElementAtOrDefault(_Index).Elements("Meldung").ElementAtOrDefault(signalLista.SgID).Elements("KontaktZiel"), signalLista.KontaktZiel.ToString());
+				SetFirstAttributeValue(_XE.Elements("Gleissystem").ElementAtOrDefault(signalLista.GleisSystem - 1).Elements("Gleis").ElementAtOrDefault(_Index).Elements("Meldung").ElementAtOrDefault(signalLista.SgID).Elements("Signal"), "stellung", signalLista.stellung.ToString());
+				SetFirstAttributeValue(_XE.Elements("Gleissystem").ElementAtOrDefault(signalLista.GleisSystem - 1).Elements("Gleis").ElementAtOrDefault(_Index).Elements("Meldung").ElementAtOrDefault(signalLista.SgID).Elements("Signal"), "wirkungsdistanz", signalLista.wirkungsdistanz.ToString());
+				SetFirstAttributeValue(_XE.Elements("Gleissystem").ElementAtOrDefault(signalLista.GleisSystem - 1).Elements("Gleis").ElementAtOrDefault(_Index).Elements("Meldung").ElementAtOrDefault(signalLista.SgID).Elements("Signal"), "StopAt", signalLista.StopAt.ToString());
+				SetFirstAttributeValue(_XE.Elements("Gleissystem").ElementAtOrDefault(signalLista.GleisSystem - 1).Elements("Gleis").ElementAtOrDefault(_Index).Elements("Meldung").ElementAtOrDefault(signalLista.SgID).Elements("Signal"), "Delay", signalLista.Delay.ToString());
+				SetFirstAttributeValue(_XE.Elements("Gleissystem").ElementAtOrDefault(signalLista.GleisSystem - 1).Elements("Gleis").ElementAtOrDefault(_Index).Elements("Meldung").ElementAtOrDefault(signalLista.SgID).Elements("Signal"), "ActDelay", signalLista.ActDelay.ToString());
+				SetFirstAttributeValue(_XE.Elements("Gleissystem").ElementAtOrDefault(signalLista.GleisSystem - 1).Elements("Gleis").ElementAtOrDefault(_Index).Elements("Meldung").ElementAtOrDefault(signalLista.SgID).Elements("Signal"), "SignalData", signalLista.SignalData);
+				SetFirstAttributeValue(_XE.Elements("Gleissystem").ElementAtOrDefault(signalLista.GleisSystem - 1).Elements("Gleis").ElementAtOrDefault(_Index).Elements("Meldung").ElementAtOrDefault(signalLista.SgID).Elements("Signal"), "Count", signalLista.Count.ToString());
 				int endFn = signalLista.Count;
 				for (int i_SgFn = 1; i_SgFn <= endFn; i_SgFn++)
 				{
 					string sgFn = "Fn" + i_SgFn.ToString("00");
-					_XE.Elements("Gleissystem").ElementAtOrDefault(signalLista.GleisSystem).Elements("Gleis").ElementAtOrDefault(_Index).Elements("Meldung").ElementAtOrDefault(signalLista.SgID).Elements("Signal").ElementAtOrDefault(0).Attribute(sgFn).Value = signalLista.Fn[i_SgFn];
+					_XE.Elements("Gleissystem").ElementAtOrDefault(signalLista.GleisSystem - 1).Elements("Gleis").ElementAtOrDefault(_Index).Elements("Meldung").ElementAtOrDefault(signalLista.SgID).Elements("Signal").ElementAtOrDefault(0).Attribute(sgFn).Value = signalLista.Fn[i_SgFn - 1];
 				}
 
 				int endRn = signalLista.Route.Count;
 				for (int i_SgRn = 0; i_SgRn <= endRn - 1; i_SgRn++)
 				{
 					Daten_SG_Routen sgRoute = new Daten_SG_Routen();
-					sgRoute.Target = Conversions.ToInteger(GetFirstAttributeValue(_XE.Elements("Gleissystem").ElementAtOrDefault(signalLista.GleisSystem).Elements("Gleis").ElementAtOrDefault(_Index).Elements("Meldung").ElementAtOrDefault(signalLista.SgID).Elements("Route"), "Target"));
-					sgRoute.Start = Conversions.ToSingle(Strings.Replace(GetFirstAttributeValue(_XE.Elements("Gleissystem").ElementAtOrDefault(signalLista.GleisSystem).Elements("Gleis").ElementAtOrDefault(_Index).Elements("Meldung").ElementAtOrDefault(signalLista.SgID).Elements("Route"), "Start"), ".", dezimalTrennzeichen.ToString(), 1, -1, CompareMethod.Binary));
-					sgRoute.StopS = Conversions.ToSingle(Strings.Replace(GetFirstAttributeValue(_XE.Elements("Gleissystem").ElementAtOrDefault(signalLista.GleisSystem).Elements("Gleis").ElementAtOrDefault(_Index).Elements("Meldung").ElementAtOrDefault(signalLista.SgID).Elements("Route"), "Stop"), ".", dezimalTrennzeichen.ToString(), 1, -1, CompareMethod.Binary));
-					sgRoute.Color = Conversions.ToSingle(GetFirstAttributeValue(_XE.Elements("Gleissystem").ElementAtOrDefault(signalLista.GleisSystem).Elements("Gleis").ElementAtOrDefault(_Index).Elements("Meldung").ElementAtOrDefault(signalLista.SgID).Elements("Route"), "Color"));
-					int endTracks = Conversions.ToInteger(GetFirstAttributeValue(_XE.Elements("Gleissystem").ElementAtOrDefault(signalLista.GleisSystem).Elements("Gleis").ElementAtOrDefault(_Index).Elements("Meldung").ElementAtOrDefault(signalLista.SgID).Elements("Route").Elements("Tracks").Elements("Table"), "Count"));
+					sgRoute.Target = Conversions.ToInteger(GetFirstAttributeValue(_XE.Elements("Gleissystem").ElementAtOrDefault(signalLista.GleisSystem - 1).Elements("Gleis").ElementAtOrDefault(_Index).Elements("Meldung").ElementAtOrDefault(signalLista.SgID).Elements("Route"), "Target"));
+					sgRoute.Start = Conversions.ToSingle(Strings.Replace(GetFirstAttributeValue(_XE.Elements("Gleissystem").ElementAtOrDefault(signalLista.GleisSystem - 1).Elements("Gleis").ElementAtOrDefault(_Index).Elements("Meldung").ElementAtOrDefault(signalLista.SgID).Elements("Route"), "Start"), ".", dezimalTrennzeichen.ToString(), 1, -1, CompareMethod.Binary));
+					sgRoute.StopS = Conversions.ToSingle(Strings.Replace(GetFirstAttributeValue(_XE.Elements("Gleissystem").ElementAtOrDefault(signalLista.GleisSystem - 1).Elements("Gleis").ElementAtOrDefault(_Index).Elements("Meldung").ElementAtOrDefault(signalLista.SgID).Elements("Route"), "Stop"), ".", dezimalTrennzeichen.ToString(), 1, -1, CompareMethod.Binary));
+					sgRoute.Color = Conversions.ToSingle(GetFirstAttributeValue(_XE.Elements("Gleissystem").ElementAtOrDefault(signalLista.GleisSystem - 1).Elements("Gleis").ElementAtOrDefault(_Index).Elements("Meldung").ElementAtOrDefault(signalLista.SgID).Elements("Route"), "Color"));
+					int endTracks = Conversions.ToInteger(GetFirstAttributeValue(_XE.Elements("Gleissystem").ElementAtOrDefault(signalLista.GleisSystem - 1).Elements("Gleis").ElementAtOrDefault(_Index).Elements("Meldung").ElementAtOrDefault(signalLista.SgID).Elements("Route").Elements("Tracks").Elements("Table"), "Count"));
 					for (int i_Tr = 0; i_Tr <= endTracks - 1; i_Tr++)
 					{
 						string endStr = "e" + Conversions.ToString(i_Tr);
-						XAttribute e = _XE.Elements("Gleissystem").ElementAtOrDefault(signalLista.GleisSystem).Elements("Gleis").ElementAtOrDefault(_Index).Elements("Meldung").ElementAtOrDefault(signalLista.SgID).Elements("Route").Elements("Tracks").Elements("Table").ElementAtOrDefault(0).Attribute(endStr);
+						XAttribute e = _XE.Elements("Gleissystem").ElementAtOrDefault(signalLista.GleisSystem - 1).Elements("Gleis").ElementAtOrDefault(_Index).Elements("Meldung").ElementAtOrDefault(signalLista.SgID).Elements("Route").Elements("Tracks").Elements("Table").ElementAtOrDefault(0).Attribute(endStr);
 						sgRoute.Tracks.Add(Conversions.ToInteger(e.Value.ToString()));
 					}
 
-					endTracks = Conversions.ToInteger(GetFirstAttributeValue(_XE.Elements("Gleissystem").ElementAtOrDefault(signalLista.GleisSystem).Elements("Gleis").ElementAtOrDefault(_Index).Elements("Meldung").ElementAtOrDefault(signalLista.SgID).Elements("Route").Elements("TracksDir").Elements("Table"), "Count"));
+					endTracks = Conversions.ToInteger(GetFirstAttributeValue(_XE.Elements("Gleissystem").ElementAtOrDefault(signalLista.GleisSystem - 1).Elements("Gleis").ElementAtOrDefault(_Index).Elements("Meldung").ElementAtOrDefault(signalLista.SgID).Elements("Route").Elements("TracksDir").Elements("Table"), "Count"));
 					for (int i_TrDir = 0; i_TrDir <= endTracks - 1; i_TrDir++)
 					{
 						string endStr = "e" + Conversions.ToString(i_TrDir);
-						XAttribute e = _XE.Elements("Gleissystem").ElementAtOrDefault(signalLista.GleisSystem).Elements("Gleis").ElementAtOrDefault(_Index).Elements("Meldung").ElementAtOrDefault(signalLista.SgID).Elements("Route").Elements("TracksDir").Elements("Table").ElementAtOrDefault(0).Attribute(endStr);
+						XAttribute e = _XE.Elements("Gleissystem").ElementAtOrDefault(signalLista.GleisSystem - 1).Elements("Gleis").ElementAtOrDefault(_Index).Elements("Meldung").ElementAtOrDefault(signalLista.SgID).Elements("Route").Elements("TracksDir").Elements("Table").ElementAtOrDefault(0).Attribute(endStr);
 						sgRoute.TracksDir.Add(Conversions.ToInteger(e.Value.ToString()));
 					}
 
-					endTracks = Conversions.ToInteger(GetFirstAttributeValue(_XE.Elements("Gleissystem").ElementAtOrDefault(signalLista.GleisSystem).Elements("Gleis").ElementAtOrDefault(_Index).Elements("Meldung").ElementAtOrDefault(signalLista.SgID).Elements("Route").Elements("OpenSignal").Elements("Table"), "Count"));
+					endTracks = Conversions.ToInteger(GetFirstAttributeValue(_XE.Elements("Gleissystem").ElementAtOrDefault(signalLista.GleisSystem - 1).Elements("Gleis").ElementAtOrDefault(_Index).Elements("Meldung").ElementAtOrDefault(signalLista.SgID).Elements("Route").Elements("OpenSignal").Elements("Table"), "Count"));
 					for (int i_OS = 0; i_OS <= endTracks - 1; i_OS++)
 					{
 						string endStr = "e" + Conversions.ToString(i_OS);
-						XAttribute e = _XE.Elements("Gleissystem").ElementAtOrDefault(signalLista.GleisSystem).Elements("Gleis").ElementAtOrDefault(_Index).Elements("Meldung").ElementAtOrDefault(signalLista.SgID).Elements("Route").Elements("OpenSignal").Elements("Table").ElementAtOrDefault(0).Attribute(endStr);
+						XAttribute e = _XE.Elements("Gleissystem").ElementAtOrDefault(signalLista.GleisSystem - 1).Elements("Gleis").ElementAtOrDefault(_Index).Elements("Meldung").ElementAtOrDefault(signalLista.SgID).Elements("Route").Elements("OpenSignal").Elements("Table").ElementAtOrDefault(0).Attribute(endStr);
 						sgRoute.OpenSignal.Add(Conversions.ToInteger(e.Value.ToString()));
 					}
 
-					endTracks = Conversions.ToInteger(GetFirstAttributeValue(_XE.Elements("Gleissystem").ElementAtOrDefault(signalLista.GleisSystem).Elements("Gleis").ElementAtOrDefault(_Index).Elements("Meldung").ElementAtOrDefault(signalLista.SgID).Elements("Route").Elements("OpenSignalStat").Elements("Table"), "Count"));
+					endTracks = Conversions.ToInteger(GetFirstAttributeValue(_XE.Elements("Gleissystem").ElementAtOrDefault(signalLista.GleisSystem - 1).Elements("Gleis").ElementAtOrDefault(_Index).Elements("Meldung").ElementAtOrDefault(signalLista.SgID).Elements("Route").Elements("OpenSignalStat").Elements("Table"), "Count"));
 					for (int i_OSS = 0; i_OSS <= endTracks - 1; i_OSS++)
 					{
 						string endStr = "e" + Conversions.ToString(i_OSS);
-						XAttribute e = _XE.Elements("Gleissystem").ElementAtOrDefault(signalLista.GleisSystem).Elements("Gleis").ElementAtOrDefault(_Index).Elements("Meldung").ElementAtOrDefault(signalLista.SgID).Elements("Route").Elements("OpenSignalStat").Elements("Table").ElementAtOrDefault(0).Attribute(endStr);
+						XAttribute e = _XE.Elements("Gleissystem").ElementAtOrDefault(signalLista.GleisSystem - 1).Elements("Gleis").ElementAtOrDefault(_Index).Elements("Meldung").ElementAtOrDefault(signalLista.SgID).Elements("Route").Elements("OpenSignalStat").Elements("Table").ElementAtOrDefault(0).Attribute(endStr);
 						sgRoute.OpenSignalStat.Add(Conversions.ToInteger(e.Value.ToString()));
 					}
 
-					endTracks = Conversions.ToInteger(GetFirstAttributeValue(_XE.Elements("Gleissystem").ElementAtOrDefault(signalLista.GleisSystem).Elements("Gleis").ElementAtOrDefault(_Index).Elements("Meldung").ElementAtOrDefault(signalLista.SgID).Elements("Route").Elements("CloseSignal").Elements("Table"), "Count"));
+					endTracks = Conversions.ToInteger(GetFirstAttributeValue(_XE.Elements("Gleissystem").ElementAtOrDefault(signalLista.GleisSystem - 1).Elements("Gleis").ElementAtOrDefault(_Index).Elements("Meldung").ElementAtOrDefault(signalLista.SgID).Elements("Route").Elements("CloseSignal").Elements("Table"), "Count"));
 					for (int i_CS = 0; i_CS <= endTracks - 1; i_CS++)
 					{
 						string endStr = "e" + Conversions.ToString(i_CS);
-						XAttribute e = _XE.Elements("Gleissystem").ElementAtOrDefault(signalLista.GleisSystem).Elements("Gleis").ElementAtOrDefault(_Index).Elements("Meldung").ElementAtOrDefault(signalLista.SgID).Elements("Route").Elements("CloseSignal").Elements("Table").ElementAtOrDefault(0).Attribute(endStr);
+						XAttribute e = _XE.Elements("Gleissystem").ElementAtOrDefault(signalLista.GleisSystem - 1).Elements("Gleis").ElementAtOrDefault(_Index).Elements("Meldung").ElementAtOrDefault(signalLista.SgID).Elements("Route").Elements("CloseSignal").Elements("Table").ElementAtOrDefault(0).Attribute(endStr);
 						sgRoute.CloseSignal.Add(Conversions.ToInteger(e.Value.ToString()));
 					}
 
-					endTracks = Conversions.ToInteger(GetFirstAttributeValue(_XE.Elements("Gleissystem").ElementAtOrDefault(signalLista.GleisSystem).Elements("Gleis").ElementAtOrDefault(_Index).Elements("Meldung").ElementAtOrDefault(signalLista.SgID).Elements("Route").Elements("CloseSignalStat").Elements("Table"), "Count"));
+					endTracks = Conversions.ToInteger(GetFirstAttributeValue(_XE.Elements("Gleissystem").ElementAtOrDefault(signalLista.GleisSystem - 1).Elements("Gleis").ElementAtOrDefault(_Index).Elements("Meldung").ElementAtOrDefault(signalLista.SgID).Elements("Route").Elements("CloseSignalStat").Elements("Table"), "Count"));
 					for (int i_CSS = 0; i_CSS <= endTracks - 1; i_CSS++)
 					{
 						string endStr = "e" + Conversions.ToString(i_CSS);
-						XAttribute e = _XE.Elements("Gleissystem").ElementAtOrDefault(signalLista.GleisSystem).Elements("Gleis").ElementAtOrDefault(_Index).Elements("Meldung").ElementAtOrDefault(signalLista.SgID).Elements("Route").Elements("CloseSignalStat").Elements("Table").ElementAtOrDefault(0).Attribute(endStr);
+						XAttribute e = _XE.Elements("Gleissystem").ElementAtOrDefault(signalLista.GleisSystem - 1).Elements("Gleis").ElementAtOrDefault(_Index).Elements("Meldung").ElementAtOrDefault(signalLista.SgID).Elements("Route").Elements("CloseSignalStat").Elements("Table").ElementAtOrDefault(0).Attribute(endStr);
 						sgRoute.CloseSignalStat.Add(Conversions.ToInteger(e.Value.ToString()));
 					}
 
 					signalLista.Route.Add(sgRoute);
 				}
+				isDone = true;
 			}
 			catch (Exception)
 			{

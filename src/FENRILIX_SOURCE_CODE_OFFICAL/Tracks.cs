@@ -155,19 +155,19 @@ public partial class Tracks
             My.InternalXmlHelper.set_AttributeValue(
                 _XE.Elements(XName.Get("Kamera3D", "")).Elements(XName.Get("Kammera", "")).ElementAtOrDefault(_Index).Elements(XName.Get("Gleisort2", "")).ElementAtOrDefault(0),
                 XName.Get("gleissystemID", ""),
-                Strings.Replace(Conversions.ToString(_D3K.Gleisort_GleissystemID), Conversions.ToString(_DS), ".", 1, -1, CompareMethod.Binary));
+                Strings.Replace(Conversions.ToString(_D3K.Gleisort2_GleissystemID), Conversions.ToString(_DS), ".", 1, -1, CompareMethod.Binary));
             My.InternalXmlHelper.set_AttributeValue(
                 _XE.Elements(XName.Get("Kamera3D", "")).Elements(XName.Get("Kammera", "")).ElementAtOrDefault(_Index).Elements(XName.Get("Gleisort2", "")).ElementAtOrDefault(0),
                 XName.Get("gleisID", ""),
-                Strings.Replace(Conversions.ToString(_D3K.Gleisort_gleisID), Conversions.ToString(_DS), ".", 1, -1, CompareMethod.Binary));
+                Strings.Replace(Conversions.ToString(_D3K.Gleisort2_gleisID), Conversions.ToString(_DS), ".", 1, -1, CompareMethod.Binary));
             My.InternalXmlHelper.set_AttributeValue(
                 _XE.Elements(XName.Get("Kamera3D", "")).Elements(XName.Get("Kammera", "")).ElementAtOrDefault(_Index).Elements(XName.Get("Gleisort2", "")).ElementAtOrDefault(0),
                 XName.Get("parameter", ""),
-                Strings.Replace(Conversions.ToString(_D3K.Gleisort_parameter), Conversions.ToString(_DS), ".", 1, -1, CompareMethod.Binary));
+                Strings.Replace(Conversions.ToString(_D3K.Gleisort2_parameter), Conversions.ToString(_DS), ".", 1, -1, CompareMethod.Binary));
             My.InternalXmlHelper.set_AttributeValue(
                 _XE.Elements(XName.Get("Kamera3D", "")).Elements(XName.Get("Kammera", "")).ElementAtOrDefault(_Index).Elements(XName.Get("Gleisort2", "")).ElementAtOrDefault(0),
                 XName.Get("ausrichtung", ""),
-                Strings.Replace(Conversions.ToString(_D3K.Gleisort_ausrichtung), Conversions.ToString(_DS), ".", 1, -1, CompareMethod.Binary));
+                Strings.Replace(Conversions.ToString(_D3K.Gleisort2_ausrichtung), Conversions.ToString(_DS), ".", 1, -1, CompareMethod.Binary));
             My.InternalXmlHelper.set_AttributeValue(
                 _XE.Elements(XName.Get("Kamera3D", "")).Elements(XName.Get("Kammera", "")).ElementAtOrDefault(_Index).Elements(XName.Get("Look1", "")).ElementAtOrDefault(0),
                 XName.Get("x", ""),

@@ -17,7 +17,7 @@ namespace Tracks {
 
             //Kollektor
             el = XE.Elements("Kollektor").ElementAtOrDefault(CVZ);
-            el.Add(new XAttribute("id", ((dynamic)Liste).id));
+            el.Add(new XAttribute("id", ((dynamic)Liste).ID));
             
             // Dreibein
             el = XE.Elements("Kollektor").ElementAtOrDefault(CVZ);
@@ -32,32 +32,32 @@ namespace Tracks {
 
             // Vektorposition Position
             el = XE.Elements("Kollektor").ElementAtOrDefault(CVZ).Elements("Dreibein").ElementAtOrDefault(0).Elements("Vektor").ElementAtOrDefault(0);
-            el.Add(new XAttribute("x", ((dynamic)Liste).posx + OX));
-            el.Add(new XAttribute("y", ((dynamic)Liste).posy + OY));
-            el.Add(new XAttribute("z", ((dynamic)Liste).posz));
+            el.Add(new XAttribute("x", ((dynamic)Liste).PosX + OX));
+            el.Add(new XAttribute("y", ((dynamic)Liste).PosY + OY));
+            el.Add(new XAttribute("z", ((dynamic)Liste).PosZ));
 
             // Vektorposition Richtung
             el = XE.Elements("Kollektor").ElementAtOrDefault(CVZ).Elements("Dreibein").ElementAtOrDefault(0).Elements("Vektor").ElementAtOrDefault(1);
-            el.Add(new XAttribute("x", ((dynamic)Liste).dirx));
-            el.Add(new XAttribute("y", ((dynamic)Liste).diry));
-            el.Add(new XAttribute("z", ((dynamic)Liste).dirz));
+            el.Add(new XAttribute("x", ((dynamic)Liste).DirX));
+            el.Add(new XAttribute("y", ((dynamic)Liste).DirY));
+            el.Add(new XAttribute("z", ((dynamic)Liste).DirZ));
 
             // Vektorposition Normale
             el = XE.Elements("Kollektor").ElementAtOrDefault(CVZ).Elements("Dreibein").ElementAtOrDefault(0).Elements("Vektor").ElementAtOrDefault(2);
-            el.Add(new XAttribute("x", ((dynamic)Liste).norx));
-            el.Add(new XAttribute("y", ((dynamic)Liste).nory));
-            el.Add(new XAttribute("z", ((dynamic)Liste).norz));
+            el.Add(new XAttribute("x", ((dynamic)Liste).NorX));
+            el.Add(new XAttribute("y", ((dynamic)Liste).NorY));
+            el.Add(new XAttribute("z", ((dynamic)Liste).NorZ));
 
             // Vektorposition Binormale
             el = XE.Elements("Kollektor").ElementAtOrDefault(CVZ).Elements("Dreibein").ElementAtOrDefault(0).Elements("Vektor").ElementAtOrDefault(3);
-            el.Add(new XAttribute("x", ((dynamic)Liste).binx));
-            el.Add(new XAttribute("y", ((dynamic)Liste).biny));
-            el.Add(new XAttribute("z", ((dynamic)Liste).binz));
+            el.Add(new XAttribute("x", ((dynamic)Liste).BinX));
+            el.Add(new XAttribute("y", ((dynamic)Liste).BinY));
+            el.Add(new XAttribute("z", ((dynamic)Liste).BinZ));
 
             // Gleise
             el = XE.Elements("Kollektor").ElementAtOrDefault(CVZ);
 
-            int GleisCounter = Conversions.ToInteger(((dynamic)Liste).gleis.count);
+            int GleisCounter = Conversions.ToInteger(((dynamic)Liste).Gleis.Count);
             int i;
             i = 0;
 
@@ -70,11 +70,11 @@ namespace Tracks {
             dynamic Ziel;
 
             while (i <= GleisCounter - 1) {
-                Ziel = ((dynamic)Liste).gleis[i];
+                Ziel = ((dynamic)Liste).Gleis[i];
 
                 el = XE.Elements("Kollektor").ElementAtOrDefault(CVZ).Elements("Gleis").ElementAtOrDefault(i);
-                el.Add(new XAttribute("gleisID", Ziel.gleisid));
-                el.Add(new XAttribute("gleissystemID", Ziel.gleissystemid));
+                el.Add(new XAttribute("gleisID", Ziel.gleisID));
+                el.Add(new XAttribute("gleissystemID", Ziel.gleissystemID));
 
                 i++;
             }

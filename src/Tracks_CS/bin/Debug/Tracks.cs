@@ -62,8 +62,8 @@ namespace Tracks
                 _D_Gl.gsbname = (string)_XE.Elements("Gleissystem").ElementAtOrDefault(_GleisSystemID).Elements("Gleis").ElementAtOrDefault(_Index).Attribute("gsbname");
                 foreach (dynamic _Stil in (System.Collections.IEnumerable)_ListeStile)
                 {
-                    string _NameL = Convert.ToString(_Stil.name);
-                    if ((_D_Gl.gsbname ?? "").ToUpper() == Convert.ToString(_Stil.gsbName).ToUpper()) _D_Gl.StilName = Convert.ToString(_Stil.name);
+                    string _NameL = Convert.ToString(_Stil.Name);
+                    if ((_D_Gl.gsbname ?? "").ToUpper() == Convert.ToString(_Stil.gsbName).ToUpper()) _D_Gl.StilName = Convert.ToString(_Stil.Name);
 
                 }
                 _D_Gl.Anzeigen = true;
