@@ -334,7 +334,7 @@ namespace Tracks
                                 Thread.Sleep(20);
 
                                 ok = false;
-                                if (!AxisInfoArray.StartsWith("\0"))
+                                if (!AxisInfoArray.StartsWith("\0", StringComparison.Ordinal))
                                 {
                                     AxisInfoArray = AxisInfoArray.Replace("\0#", "");
                                     AxisInfoArray = AxisInfoArray.Replace("#", "");
@@ -354,7 +354,7 @@ namespace Tracks
                                     AxisMin = Convert.ToSingle(NamensParameter[2]);
                                     AxisMax = Convert.ToSingle(NamensParameter[3]);
                                     bool isOne = false;
-                                    if (!AxisNameInfoArray.StartsWith("\0") & !AxisNameInfoArray.StartsWith("_") & !AxisNameInfoArray.StartsWith("Basis"))
+                                    if (!AxisNameInfoArray.StartsWith("\0", StringComparison.Ordinal) & !AxisNameInfoArray.StartsWith("_", StringComparison.Ordinal) & !AxisNameInfoArray.StartsWith("Basis", StringComparison.Ordinal))
                                         isOne = true      ;                              
                                     if (isOne){
                                         
