@@ -160,6 +160,9 @@ namespace Tracks.Tests
             Liste[0].stellung = 2;
             Liste[0].Delay = 7;
             Liste[0].Fn[1] = "Langsam";
+            Liste[0].Route[0].Target = 3;
+            Liste[0].Route[0].Start = 2.5f;
+            Liste[0].Route[0].Tracks.Add(7);
 
             Assert.True(T.SG_Schreiben(XE, Liste, 0));
 
@@ -167,6 +170,11 @@ namespace Tracks.Tests
             Assert.Equal(2, SG.stellung);
             Assert.Equal(7, SG.Delay);
             Assert.Equal(new List<string> { "Halt", "Langsam" }, SG.Fn);
+            Assert.Single(Liste[0].Route);
+            Assert.Equal(3, SG.Route.Single().Target);
+            Assert.Equal(2.5f, SG.Route.Single().Start);
+            Assert.Equal(new List<int> { 5, 6, 7 }, SG.Route.Single().Tracks);
+            Assert.Equal("30.5", (string)XE.Element("Gleissystem").Element("Gleis").Element("Meldung").Element("Signal").Attribute("wirkungsdistanz"));
             var Anderes = XE.Elements("Gleissystem").ElementAt(1).Element("Gleis").Element("Meldung").Element("Signal");
             Assert.Equal("1", (string)Anderes.Attribute("stellung"));
             Assert.Equal("5", (string)Anderes.Attribute("Delay"));

@@ -28,7 +28,7 @@ namespace Tracks
 				_XE.Elements("Gleissystem").ElementAtOrDefault(signalLista.GleisSystem - 1).Elements("Gleis").ElementAtOrDefault(_Index).Elements("Meldung").ElementAtOrDefault(signalLista.SgID).SetAttributeValue("Routes", signalLista.Routes.ToString());
 				SetFirstValue(_XE.Elements("Gleissystem").ElementAtOrDefault(signalLista.GleisSystem - 1).Elements("Gleis").ElementAtOrDefault(_Index).Elements("Meldung").ElementAtOrDefault(signalLista.SgID).Elements("KontaktZiel"), signalLista.KontaktZiel.ToString());
 				SetFirstAttributeValue(_XE.Elements("Gleissystem").ElementAtOrDefault(signalLista.GleisSystem - 1).Elements("Gleis").ElementAtOrDefault(_Index).Elements("Meldung").ElementAtOrDefault(signalLista.SgID).Elements("Signal"), "stellung", signalLista.stellung.ToString());
-				SetFirstAttributeValue(_XE.Elements("Gleissystem").ElementAtOrDefault(signalLista.GleisSystem - 1).Elements("Gleis").ElementAtOrDefault(_Index).Elements("Meldung").ElementAtOrDefault(signalLista.SgID).Elements("Signal"), "wirkungsdistanz", signalLista.wirkungsdistanz.ToString());
+				SetFirstAttributeValue(_XE.Elements("Gleissystem").ElementAtOrDefault(signalLista.GleisSystem - 1).Elements("Gleis").ElementAtOrDefault(_Index).Elements("Meldung").ElementAtOrDefault(signalLista.SgID).Elements("Signal"), "wirkungsdistanz", Strings.Replace(signalLista.wirkungsdistanz.ToString(), dezimalTrennzeichen.ToString(), ".", 1, -1, CompareMethod.Binary));
 				SetFirstAttributeValue(_XE.Elements("Gleissystem").ElementAtOrDefault(signalLista.GleisSystem - 1).Elements("Gleis").ElementAtOrDefault(_Index).Elements("Meldung").ElementAtOrDefault(signalLista.SgID).Elements("Signal"), "StopAt", signalLista.StopAt.ToString());
 				SetFirstAttributeValue(_XE.Elements("Gleissystem").ElementAtOrDefault(signalLista.GleisSystem - 1).Elements("Gleis").ElementAtOrDefault(_Index).Elements("Meldung").ElementAtOrDefault(signalLista.SgID).Elements("Signal"), "Delay", signalLista.Delay.ToString());
 				SetFirstAttributeValue(_XE.Elements("Gleissystem").ElementAtOrDefault(signalLista.GleisSystem - 1).Elements("Gleis").ElementAtOrDefault(_Index).Elements("Meldung").ElementAtOrDefault(signalLista.SgID).Elements("Signal"), "ActDelay", signalLista.ActDelay.ToString());
@@ -38,66 +38,64 @@ namespace Tracks
 				for (int i_SgFn = 1; i_SgFn <= endFn; i_SgFn++)
 				{
 					string sgFn = "Fn" + i_SgFn.ToString("00");
-					_XE.Elements("Gleissystem").ElementAtOrDefault(signalLista.GleisSystem - 1).Elements("Gleis").ElementAtOrDefault(_Index).Elements("Meldung").ElementAtOrDefault(signalLista.SgID).Elements("Signal").ElementAtOrDefault(0).Attribute(sgFn).Value = signalLista.Fn[i_SgFn - 1];
+					_XE.Elements("Gleissystem").ElementAtOrDefault(signalLista.GleisSystem - 1).Elements("Gleis").ElementAtOrDefault(_Index).Elements("Meldung").ElementAtOrDefault(signalLista.SgID).Elements("Signal").ElementAtOrDefault(0).SetAttributeValue(sgFn, signalLista.Fn[i_SgFn - 1]);
 				}
 
 				int endRn = signalLista.Route.Count;
 				for (int i_SgRn = 0; i_SgRn <= endRn - 1; i_SgRn++)
 				{
-					Daten_SG_Routen sgRoute = new Daten_SG_Routen();
-					sgRoute.Target = Conversions.ToInteger(GetFirstAttributeValue(_XE.Elements("Gleissystem").ElementAtOrDefault(signalLista.GleisSystem - 1).Elements("Gleis").ElementAtOrDefault(_Index).Elements("Meldung").ElementAtOrDefault(signalLista.SgID).Elements("Route"), "Target"));
-					sgRoute.Start = Conversions.ToSingle(Strings.Replace(GetFirstAttributeValue(_XE.Elements("Gleissystem").ElementAtOrDefault(signalLista.GleisSystem - 1).Elements("Gleis").ElementAtOrDefault(_Index).Elements("Meldung").ElementAtOrDefault(signalLista.SgID).Elements("Route"), "Start"), ".", dezimalTrennzeichen.ToString(), 1, -1, CompareMethod.Binary));
-					sgRoute.StopS = Conversions.ToSingle(Strings.Replace(GetFirstAttributeValue(_XE.Elements("Gleissystem").ElementAtOrDefault(signalLista.GleisSystem - 1).Elements("Gleis").ElementAtOrDefault(_Index).Elements("Meldung").ElementAtOrDefault(signalLista.SgID).Elements("Route"), "Stop"), ".", dezimalTrennzeichen.ToString(), 1, -1, CompareMethod.Binary));
-					sgRoute.Color = Conversions.ToSingle(GetFirstAttributeValue(_XE.Elements("Gleissystem").ElementAtOrDefault(signalLista.GleisSystem - 1).Elements("Gleis").ElementAtOrDefault(_Index).Elements("Meldung").ElementAtOrDefault(signalLista.SgID).Elements("Route"), "Color"));
-					int endTracks = Conversions.ToInteger(GetFirstAttributeValue(_XE.Elements("Gleissystem").ElementAtOrDefault(signalLista.GleisSystem - 1).Elements("Gleis").ElementAtOrDefault(_Index).Elements("Meldung").ElementAtOrDefault(signalLista.SgID).Elements("Route").Elements("Tracks").Elements("Table"), "Count"));
+					Daten_SG_Routen sgRoute = signalLista.Route[i_SgRn];
+					_XE.Elements("Gleissystem").ElementAtOrDefault(signalLista.GleisSystem - 1).Elements("Gleis").ElementAtOrDefault(_Index).Elements("Meldung").ElementAtOrDefault(signalLista.SgID).Elements("Route").ElementAtOrDefault(i_SgRn).SetAttributeValue("Target", sgRoute.Target.ToString());
+					_XE.Elements("Gleissystem").ElementAtOrDefault(signalLista.GleisSystem - 1).Elements("Gleis").ElementAtOrDefault(_Index).Elements("Meldung").ElementAtOrDefault(signalLista.SgID).Elements("Route").ElementAtOrDefault(i_SgRn).SetAttributeValue("Start", Strings.Replace(sgRoute.Start.ToString(), dezimalTrennzeichen.ToString(), ".", 1, -1, CompareMethod.Binary));
+					_XE.Elements("Gleissystem").ElementAtOrDefault(signalLista.GleisSystem - 1).Elements("Gleis").ElementAtOrDefault(_Index).Elements("Meldung").ElementAtOrDefault(signalLista.SgID).Elements("Route").ElementAtOrDefault(i_SgRn).SetAttributeValue("Stop", Strings.Replace(sgRoute.StopS.ToString(), dezimalTrennzeichen.ToString(), ".", 1, -1, CompareMethod.Binary));
+					_XE.Elements("Gleissystem").ElementAtOrDefault(signalLista.GleisSystem - 1).Elements("Gleis").ElementAtOrDefault(_Index).Elements("Meldung").ElementAtOrDefault(signalLista.SgID).Elements("Route").ElementAtOrDefault(i_SgRn).SetAttributeValue("Color", sgRoute.Color.ToString());
+					int endTracks = sgRoute.Tracks.Count;
+					SetFirstAttributeValue(_XE.Elements("Gleissystem").ElementAtOrDefault(signalLista.GleisSystem - 1).Elements("Gleis").ElementAtOrDefault(_Index).Elements("Meldung").ElementAtOrDefault(signalLista.SgID).Elements("Route").ElementAtOrDefault(i_SgRn).Elements("Tracks").Elements("Table"), "Count", endTracks.ToString());
 					for (int i_Tr = 0; i_Tr <= endTracks - 1; i_Tr++)
 					{
 						string endStr = "e" + Conversions.ToString(i_Tr);
-						XAttribute e = _XE.Elements("Gleissystem").ElementAtOrDefault(signalLista.GleisSystem - 1).Elements("Gleis").ElementAtOrDefault(_Index).Elements("Meldung").ElementAtOrDefault(signalLista.SgID).Elements("Route").Elements("Tracks").Elements("Table").ElementAtOrDefault(0).Attribute(endStr);
-						sgRoute.Tracks.Add(Conversions.ToInteger(e.Value.ToString()));
+						_XE.Elements("Gleissystem").ElementAtOrDefault(signalLista.GleisSystem - 1).Elements("Gleis").ElementAtOrDefault(_Index).Elements("Meldung").ElementAtOrDefault(signalLista.SgID).Elements("Route").ElementAtOrDefault(i_SgRn).Elements("Tracks").Elements("Table").ElementAtOrDefault(0).SetAttributeValue(endStr, sgRoute.Tracks[i_Tr].ToString());
 					}
 
-					endTracks = Conversions.ToInteger(GetFirstAttributeValue(_XE.Elements("Gleissystem").ElementAtOrDefault(signalLista.GleisSystem - 1).Elements("Gleis").ElementAtOrDefault(_Index).Elements("Meldung").ElementAtOrDefault(signalLista.SgID).Elements("Route").Elements("TracksDir").Elements("Table"), "Count"));
+					endTracks = sgRoute.TracksDir.Count;
+					SetFirstAttributeValue(_XE.Elements("Gleissystem").ElementAtOrDefault(signalLista.GleisSystem - 1).Elements("Gleis").ElementAtOrDefault(_Index).Elements("Meldung").ElementAtOrDefault(signalLista.SgID).Elements("Route").ElementAtOrDefault(i_SgRn).Elements("TracksDir").Elements("Table"), "Count", endTracks.ToString());
 					for (int i_TrDir = 0; i_TrDir <= endTracks - 1; i_TrDir++)
 					{
 						string endStr = "e" + Conversions.ToString(i_TrDir);
-						XAttribute e = _XE.Elements("Gleissystem").ElementAtOrDefault(signalLista.GleisSystem - 1).Elements("Gleis").ElementAtOrDefault(_Index).Elements("Meldung").ElementAtOrDefault(signalLista.SgID).Elements("Route").Elements("TracksDir").Elements("Table").ElementAtOrDefault(0).Attribute(endStr);
-						sgRoute.TracksDir.Add(Conversions.ToInteger(e.Value.ToString()));
+						_XE.Elements("Gleissystem").ElementAtOrDefault(signalLista.GleisSystem - 1).Elements("Gleis").ElementAtOrDefault(_Index).Elements("Meldung").ElementAtOrDefault(signalLista.SgID).Elements("Route").ElementAtOrDefault(i_SgRn).Elements("TracksDir").Elements("Table").ElementAtOrDefault(0).SetAttributeValue(endStr, sgRoute.TracksDir[i_TrDir].ToString());
 					}
 
-					endTracks = Conversions.ToInteger(GetFirstAttributeValue(_XE.Elements("Gleissystem").ElementAtOrDefault(signalLista.GleisSystem - 1).Elements("Gleis").ElementAtOrDefault(_Index).Elements("Meldung").ElementAtOrDefault(signalLista.SgID).Elements("Route").Elements("OpenSignal").Elements("Table"), "Count"));
+					endTracks = sgRoute.OpenSignal.Count;
+					SetFirstAttributeValue(_XE.Elements("Gleissystem").ElementAtOrDefault(signalLista.GleisSystem - 1).Elements("Gleis").ElementAtOrDefault(_Index).Elements("Meldung").ElementAtOrDefault(signalLista.SgID).Elements("Route").ElementAtOrDefault(i_SgRn).Elements("OpenSignal").Elements("Table"), "Count", endTracks.ToString());
 					for (int i_OS = 0; i_OS <= endTracks - 1; i_OS++)
 					{
 						string endStr = "e" + Conversions.ToString(i_OS);
-						XAttribute e = _XE.Elements("Gleissystem").ElementAtOrDefault(signalLista.GleisSystem - 1).Elements("Gleis").ElementAtOrDefault(_Index).Elements("Meldung").ElementAtOrDefault(signalLista.SgID).Elements("Route").Elements("OpenSignal").Elements("Table").ElementAtOrDefault(0).Attribute(endStr);
-						sgRoute.OpenSignal.Add(Conversions.ToInteger(e.Value.ToString()));
+						_XE.Elements("Gleissystem").ElementAtOrDefault(signalLista.GleisSystem - 1).Elements("Gleis").ElementAtOrDefault(_Index).Elements("Meldung").ElementAtOrDefault(signalLista.SgID).Elements("Route").ElementAtOrDefault(i_SgRn).Elements("OpenSignal").Elements("Table").ElementAtOrDefault(0).SetAttributeValue(endStr, sgRoute.OpenSignal[i_OS].ToString());
 					}
 
-					endTracks = Conversions.ToInteger(GetFirstAttributeValue(_XE.Elements("Gleissystem").ElementAtOrDefault(signalLista.GleisSystem - 1).Elements("Gleis").ElementAtOrDefault(_Index).Elements("Meldung").ElementAtOrDefault(signalLista.SgID).Elements("Route").Elements("OpenSignalStat").Elements("Table"), "Count"));
+					endTracks = sgRoute.OpenSignalStat.Count;
+					SetFirstAttributeValue(_XE.Elements("Gleissystem").ElementAtOrDefault(signalLista.GleisSystem - 1).Elements("Gleis").ElementAtOrDefault(_Index).Elements("Meldung").ElementAtOrDefault(signalLista.SgID).Elements("Route").ElementAtOrDefault(i_SgRn).Elements("OpenSignalStat").Elements("Table"), "Count", endTracks.ToString());
 					for (int i_OSS = 0; i_OSS <= endTracks - 1; i_OSS++)
 					{
 						string endStr = "e" + Conversions.ToString(i_OSS);
-						XAttribute e = _XE.Elements("Gleissystem").ElementAtOrDefault(signalLista.GleisSystem - 1).Elements("Gleis").ElementAtOrDefault(_Index).Elements("Meldung").ElementAtOrDefault(signalLista.SgID).Elements("Route").Elements("OpenSignalStat").Elements("Table").ElementAtOrDefault(0).Attribute(endStr);
-						sgRoute.OpenSignalStat.Add(Conversions.ToInteger(e.Value.ToString()));
+						_XE.Elements("Gleissystem").ElementAtOrDefault(signalLista.GleisSystem - 1).Elements("Gleis").ElementAtOrDefault(_Index).Elements("Meldung").ElementAtOrDefault(signalLista.SgID).Elements("Route").ElementAtOrDefault(i_SgRn).Elements("OpenSignalStat").Elements("Table").ElementAtOrDefault(0).SetAttributeValue(endStr, sgRoute.OpenSignalStat[i_OSS].ToString());
 					}
 
-					endTracks = Conversions.ToInteger(GetFirstAttributeValue(_XE.Elements("Gleissystem").ElementAtOrDefault(signalLista.GleisSystem - 1).Elements("Gleis").ElementAtOrDefault(_Index).Elements("Meldung").ElementAtOrDefault(signalLista.SgID).Elements("Route").Elements("CloseSignal").Elements("Table"), "Count"));
+					endTracks = sgRoute.CloseSignal.Count;
+					SetFirstAttributeValue(_XE.Elements("Gleissystem").ElementAtOrDefault(signalLista.GleisSystem - 1).Elements("Gleis").ElementAtOrDefault(_Index).Elements("Meldung").ElementAtOrDefault(signalLista.SgID).Elements("Route").ElementAtOrDefault(i_SgRn).Elements("CloseSignal").Elements("Table"), "Count", endTracks.ToString());
 					for (int i_CS = 0; i_CS <= endTracks - 1; i_CS++)
 					{
 						string endStr = "e" + Conversions.ToString(i_CS);
-						XAttribute e = _XE.Elements("Gleissystem").ElementAtOrDefault(signalLista.GleisSystem - 1).Elements("Gleis").ElementAtOrDefault(_Index).Elements("Meldung").ElementAtOrDefault(signalLista.SgID).Elements("Route").Elements("CloseSignal").Elements("Table").ElementAtOrDefault(0).Attribute(endStr);
-						sgRoute.CloseSignal.Add(Conversions.ToInteger(e.Value.ToString()));
+						_XE.Elements("Gleissystem").ElementAtOrDefault(signalLista.GleisSystem - 1).Elements("Gleis").ElementAtOrDefault(_Index).Elements("Meldung").ElementAtOrDefault(signalLista.SgID).Elements("Route").ElementAtOrDefault(i_SgRn).Elements("CloseSignal").Elements("Table").ElementAtOrDefault(0).SetAttributeValue(endStr, sgRoute.CloseSignal[i_CS].ToString());
 					}
 
-					endTracks = Conversions.ToInteger(GetFirstAttributeValue(_XE.Elements("Gleissystem").ElementAtOrDefault(signalLista.GleisSystem - 1).Elements("Gleis").ElementAtOrDefault(_Index).Elements("Meldung").ElementAtOrDefault(signalLista.SgID).Elements("Route").Elements("CloseSignalStat").Elements("Table"), "Count"));
+					endTracks = sgRoute.CloseSignalStat.Count;
+					SetFirstAttributeValue(_XE.Elements("Gleissystem").ElementAtOrDefault(signalLista.GleisSystem - 1).Elements("Gleis").ElementAtOrDefault(_Index).Elements("Meldung").ElementAtOrDefault(signalLista.SgID).Elements("Route").ElementAtOrDefault(i_SgRn).Elements("CloseSignalStat").Elements("Table"), "Count", endTracks.ToString());
 					for (int i_CSS = 0; i_CSS <= endTracks - 1; i_CSS++)
 					{
 						string endStr = "e" + Conversions.ToString(i_CSS);
-						XAttribute e = _XE.Elements("Gleissystem").ElementAtOrDefault(signalLista.GleisSystem - 1).Elements("Gleis").ElementAtOrDefault(_Index).Elements("Meldung").ElementAtOrDefault(signalLista.SgID).Elements("Route").Elements("CloseSignalStat").Elements("Table").ElementAtOrDefault(0).Attribute(endStr);
-						sgRoute.CloseSignalStat.Add(Conversions.ToInteger(e.Value.ToString()));
+						_XE.Elements("Gleissystem").ElementAtOrDefault(signalLista.GleisSystem - 1).Elements("Gleis").ElementAtOrDefault(_Index).Elements("Meldung").ElementAtOrDefault(signalLista.SgID).Elements("Route").ElementAtOrDefault(i_SgRn).Elements("CloseSignalStat").Elements("Table").ElementAtOrDefault(0).SetAttributeValue(endStr, sgRoute.CloseSignalStat[i_CSS].ToString());
 					}
-
-					signalLista.Route.Add(sgRoute);
 				}
 				isDone = true;
 			}
