@@ -16,6 +16,15 @@ namespace Tracks.Tests
 
         internal static XElement Laden() => XElement.Parse(Text);
 
+        // Ein Aufruf auf einem System mit Dezimalpunkt
+        internal static T MitKultur<T>(string Kultur, System.Func<T> Aufruf)
+        {
+            CultureInfo Alt = CultureInfo.CurrentCulture;
+            CultureInfo.CurrentCulture = new CultureInfo(Kultur);
+            try { return Aufruf(); }
+            finally { CultureInfo.CurrentCulture = Alt; }
+        }
+
         private const string Text = """
 <sutrackp>
   <Gleissystem GleissystemID="1">

@@ -20,6 +20,7 @@ namespace Tracks.Tests
             var Immo = (Daten_GO_Immobilie)T.GO_Einlesen(XE, 0, 0);
             Assert.Equal(3, Immo.kollektorID);
             Assert.Equal(2, Immo.Modell.Count);
+            Assert.Equal(10.5, Anlage.MitKultur("en-US", () => (Daten_GO_Immobilie)T.GO_Einlesen(XE, 0, 0)).PosX);
 
             T.GO_Schreiben(XE, Immo, 100, 50, 1);
 
@@ -39,6 +40,7 @@ namespace Tracks.Tests
         {
             var XE = Anlage.Laden();
             var Kollektor = (Daten_Kollektor)T.Kollektor_Lesen(XE, 0);
+            Assert.Equal(100.5, Anlage.MitKultur("en-US", () => (Daten_Kollektor)T.Kollektor_Lesen(XE, 0)).PosX);
 
             T.KL_Schreiben(XE, Kollektor, 10, 20);
 
@@ -107,6 +109,7 @@ namespace Tracks.Tests
             Assert.Equal(12.5, Kamera.PosX);
             Assert.Equal(-3, Kamera.PosY);
             Assert.Equal("OK", Kamera.Status);
+            Assert.Equal(12.5, Anlage.MitKultur("en-US", () => (Daten_Kamera)T.Kamera_Lesen(Anlage.Laden(), 0)).PosX);
         }
 
         [Fact]
@@ -147,6 +150,7 @@ namespace Tracks.Tests
             Assert.Equal(12.5, Gut.PosX);
             Assert.Equal(1.25, Gut.PosZ);
             Assert.Equal(1, Gut.DirX);
+            Assert.Equal(12.5, Anlage.MitKultur("en-US", () => (Daten_Gueter)T.Gueter_Lesen(Anlage.Laden(), 0)).PosX);
         }
 
         [Fact]

@@ -125,6 +125,7 @@ namespace Tracks.Tests
             Assert.Equal("100,5", KP.Position);
             Assert.Equal("Anfahrt", KP.LuaFn);
             Assert.Equal("0 0 0 0 0 ", KP.Status);
+            Assert.Equal("0 0 0 0 0 ", Anlage.MitKultur("en-US", () => (Daten_KP)T.KP_Lesen(XE, 0, 0, 0, Gleis.GleisID, (float)Gleis.Laenge)).Status);
         }
 
         [Fact]

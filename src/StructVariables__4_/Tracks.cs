@@ -15,7 +15,7 @@ namespace Tracks
             KP.GleisID = Conversions.ToString(_GleisID);
             KP.GleisSystem = Conversions.ToString(checked(_GleisSystem + 1));
             XElement Kontakt = _XE.Elements("Gleissystem").ElementAtOrDefault(_GleisSystem).Elements("Gleis").ElementAtOrDefault(_Index_1).Elements("Kontakt").ElementAtOrDefault(_Z);
-            KP.Position = Strings.Replace(InternalXmlHelper.get_AttributeValue(Kontakt, "Position"), ".", ",");
+            KP.Position = Strings.Replace(InternalXmlHelper.get_AttributeValue(Kontakt, "Position"), ".", Conversions.ToString(string.Format("{0:0.0}", 0)[1]));
             KP.ParaOderAnti = InternalXmlHelper.get_AttributeValue(Kontakt, "ParaOderAnti");
             KP.fireOnPara = InternalXmlHelper.get_AttributeValue(Kontakt, "fireOnPara");
             KP.fireOnAnti = InternalXmlHelper.get_AttributeValue(Kontakt, "fireOnAnti");
