@@ -92,7 +92,9 @@ namespace Tracks.Tests
             Assert.Equal(5, Alt.GleisID1);
             Assert.Equal("Ende", Alt.Anschluss1);
 
-            T.GL_Verbindung_Schreiben(XE, new Daten_Verbindung { GleisID1 = 6, Anschluss1 = "Ende", GleisID2 = 7, Anschluss2 = "Anfang" }, 0);
+            Assert.Equal(-1, T.GL_Verbindung_Schreiben(XE, new Daten_Verbindung { GleisID1 = 6, Anschluss1 = "Ende", GleisID2 = 7, Anschluss2 = "Anfang" }, 0));
+            Assert.Equal(0, T.GL_Verbindung_Schreiben(XE, new Daten_Verbindung { GleisID1 = 7, Anschluss1 = "Ende", GleisID2 = 8 }, 0));
+            Assert.Equal(2, XE.Element("Gleissystem").Elements("Gleisverbindung").Count());
 
             var Neu = (Daten_Verbindung)T.GL_Verbindung_Lesen(XE, 0, 1);
             Assert.Equal(6, Neu.GleisID1);

@@ -23,15 +23,18 @@ return _Verbindung;
 		{
 			bool _Return = false;
 			dynamic _Daten = _Liste;
+			int _Count = -1;
 			try {
-				var _Count = _XE.Elements("Gleissystem").ElementAtOrDefault(_GleisSystemID).Elements("Gleisverbindung").Count();
+				_Count = _XE.Elements("Gleissystem").ElementAtOrDefault(_GleisSystemID).Elements("Gleisverbindung").Count();
 				(_XE.Elements("Gleissystem")).ElementAtOrDefault(_GleisSystemID).Add(new XElement("Gleisverbindung"));
 				((_XE.Elements("Gleissystem")).ElementAtOrDefault(_GleisSystemID).Elements("Gleisverbindung")).ElementAtOrDefault(_Count).Add(new XAttribute("GleisID1", _Daten.GleisID1));
                 ((_XE.Elements("Gleissystem")).ElementAtOrDefault(_GleisSystemID).Elements("Gleisverbindung")).ElementAtOrDefault(_Count).Add(new XAttribute("Anschluss1", _Daten.Anschluss1));
                 ((_XE.Elements("Gleissystem")).ElementAtOrDefault(_GleisSystemID).Elements("Gleisverbindung")).ElementAtOrDefault(_Count).Add(new XAttribute("GleisID2", _Daten.GleisID2));
                 ((_XE.Elements("Gleissystem")).ElementAtOrDefault(_GleisSystemID).Elements("Gleisverbindung")).ElementAtOrDefault(_Count).Add(new XAttribute("Anschluss2", _Daten.Anschluss2));
+				_Return = true;
 			} catch (Exception e) {
 				_Return = false;
+				_XE.Elements("Gleissystem").ElementAtOrDefault(_GleisSystemID)?.Elements("Gleisverbindung").ElementAtOrDefault(_Count)?.Remove();
 			}
 return _Return ? -1 : 0;
 		}
