@@ -89,12 +89,14 @@ namespace Tracks.Tests
             Liste[1].Gleisort_parameter = 30;
             Liste[1].Gleisort2_gleisID = 9;
             Liste[1].Gleisort2_parameter = 40;
+            Liste[1].Beschreibung = "Blick, links";
 
             Assert.True((bool)T._3D_Kamera_Schreiben(XE, Liste, 1));
 
             var Kamera = XE.Element("Kamera3D").Elements("Kammera").ElementAt(1);
             Assert.Equal("Tunnel", (string)Kamera.Attribute("name"));
             Assert.Equal("2.5", (string)Kamera.Attribute("SubDist"));
+            Assert.Equal("Blick, links", (string)Kamera.Attribute("Beschreibung"));
             Assert.Equal(new[] { "5", "30" }, new[] { (string)Kamera.Element("Gleisort").Attribute("gleisID"), (string)Kamera.Element("Gleisort").Attribute("parameter") });
             Assert.Equal(new[] { "9", "40" }, new[] { (string)Kamera.Element("Gleisort2").Attribute("gleisID"), (string)Kamera.Element("Gleisort2").Attribute("parameter") });
         }

@@ -39,7 +39,7 @@ public partial class Tracks
             My.InternalXmlHelper.set_AttributeValue(
                 _XE.Elements(XName.Get("Kamera3D", "")).Elements(XName.Get("Kammera", "")).ElementAtOrDefault(_Index),
                 XName.Get("name", ""),
-                Strings.Replace(_D3K.name, Conversions.ToString(_DS), ".", 1, -1, CompareMethod.Binary));
+                _D3K.name);
             My.InternalXmlHelper.set_AttributeValue(
                 _XE.Elements(XName.Get("Kamera3D", "")).Elements(XName.Get("Kammera", "")).ElementAtOrDefault(_Index),
                 XName.Get("DOF", ""),
@@ -135,7 +135,7 @@ public partial class Tracks
             My.InternalXmlHelper.set_AttributeValue(
                 _XE.Elements(XName.Get("Kamera3D", "")).Elements(XName.Get("Kammera", "")).ElementAtOrDefault(_Index),
                 XName.Get("Beschreibung", ""),
-                Strings.Replace(_D3K.Beschreibung, Conversions.ToString(_DS), ".", 1, -1, CompareMethod.Binary));
+                _D3K.Beschreibung);
             My.InternalXmlHelper.set_AttributeValue(
                 _XE.Elements(XName.Get("Kamera3D", "")).Elements(XName.Get("Kammera", "")).ElementAtOrDefault(_Index).Elements(XName.Get("Gleisort", "")).ElementAtOrDefault(0),
                 XName.Get("gleissystemID", ""),

@@ -15,7 +15,7 @@ namespace Tracks
 		    Daten_3DKamera tmp_Daten_3DKamera;
 	        XElement tmp_XE;
 	        XElement tmp_Kamera;
-	        int tmp_Count;
+	        int tmp_Count = -1;
 		    try {
 tmp_Daten_3DKamera = new Daten_3DKamera();
 tmp_Daten_3DKamera =(Daten_3DKamera)NewLateBinding.LateIndexGet(_Liste, new object[] { _Index }, null);
@@ -81,7 +81,7 @@ tmp_XE.Add(new XAttribute("z", tmp_Daten_3DKamera.Dir_z));
 			_Result = true; //Erfolgreich
 			} catch (Exception e){
 				var LocalException = e; _Result = false; //Fehlgeschlagen
-
+				_XE.Elements("Kamera3D").ElementAtOrDefault(0)?.Elements("Kammera").ElementAtOrDefault(tmp_Count)?.Remove();
 			}
 		    return _Result;
 		}
