@@ -132,7 +132,7 @@ public partial class Tracks
 		}
 
 		// Position des Signals berechnen: PosX, PosY, Kruemmung und  DirX,DirY
-		if (Conversions.ToBoolean(Operators.AndObject(Operators.CompareObjectEqual(NewLateBinding.LateGet(_GO, null, "Kruemmung", new object[0] {}, null, null, null), 0, false), (Data.Position != 0.0d))))
+		if (Conversions.ToBoolean(Operators.OrObject(Operators.CompareObjectEqual(NewLateBinding.LateGet(_GO, null, "Kruemmung", new object[0] {}, null, null, null), 0, false), (Data.Position == 0.0d))))
 		{
 			// kein Kreissegment
 			Data.SX = Conversions.ToSingle(Operators.AddObject(Operators.MultiplyObject(NewLateBinding.LateGet(_GO, null, "DirX", new object[0] {}, null, null, null), Data.Position), NewLateBinding.LateGet(_GO, null, "PosX", new object[0] {}, null, null, null)))/100.0f;
