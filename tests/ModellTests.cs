@@ -1,5 +1,6 @@
 using System.IO;
 using System.Linq;
+using System.Threading.Tasks;
 using Tracks.Stubs;
 using Xunit;
 
@@ -55,6 +56,20 @@ GetAxisInfo=4;Stromabnehmer;-10;20
             Assert.Equal(2, Leistung.iGearCnt);
             Assert.Equal(new[] { 0.625f, 3.5f, 1.8f, 0f }, new[] { Leistung.fWheelRadius, Leistung.fGear1, Leistung.fGear2, Leistung.fGear3 });
             Assert.Equal(new[] { "2 Tuer 0..100", "4 Stromabnehmer -10..20" }, Modell.Achsen.Select(A => A.AchsenNummer + " " + A.AchsenName + " " + A.FMin + ".." + A.fMax));
+        }
+
+        [Fact]
+        public void Modell_Auswerten_gibt_ohne_Gleis_ID_nach_der_Wartezeit_auf()
+        {
+            string Ordner = Directory.CreateTempSubdirectory("Tracks-").FullName;
+            string Datei = Path.Combine(Ordner, "Haus.3dm");
+            File.WriteAllText(Datei, "GetTrackId=-1");
+
+            var Lauf = Task.Run(() => new Tracks().Modell_Auswerten(new Modellbetrachter(), Datei, 500));
+
+            Assert.True(Lauf.Wait(10000));
+            Assert.Null(Lauf.Result);
+            Directory.Delete(Ordner, true);
         }
     }
 }

@@ -45,6 +45,8 @@ namespace Tracks
 
             //Drehen ausschalten                   
             Woher.GetType().InvokeMember("EnableAutoRotate", System.Reflection.BindingFlags.InvokeMethod, null, Woher, new object[] {0});
+            // WarteZeit in Millisekunden: so lange wird auf die Gleis-ID des Modells gewartet, danach null
+            DateTime Ende = DateTime.Now.AddMilliseconds(WarteZeit);
 
              while (1 == 1)
 
@@ -55,6 +57,7 @@ namespace Tracks
 
                 try
                 {
+                    Modell = new Daten_Modell_RM();
                     //Track Information
                     object[] TrackParameter = new object[] { ElementIDX };
                     bFehler = Convert.ToBoolean(Aufruf_MitRef(Woher, "GetTrackId", TrackParameter));
@@ -65,6 +68,7 @@ namespace Tracks
                     Thread.Sleep(10);
                     if (ElementIDX == -1)
                     {
+                        if (DateTime.Now >= Ende) return null;
                         continue;
                                                 
                     }
@@ -386,7 +390,7 @@ namespace Tracks
                                         for (int k = 0; k <= Modell.Achsen.Count - 1;k++)
                                         {
                                             string MyBuffer = Modell.Achsen[k].AchsenName;
-                                            if (MyBuffer == AxisNameInfoArray)
+                                            if (MyBuffer == buffer)
                                                 ok2 = true;
                                         }
                                         if (!ok2)
@@ -413,6 +417,7 @@ namespace Tracks
                 {
 
                     System.Threading.Thread.Sleep(20);
+                    if (DateTime.Now >= Ende) return null;
                     continue;
 
                 }                
