@@ -11,90 +11,90 @@ namespace Tracks
 	{
 		public bool SG_Schreiben(XElement _XE, object _Liste, int _Index)
 		{
-			Daten_Signal signalLista = new Daten_Signal();
+			Daten_Signal SG;
 			bool isDone = false;
 			char dezimalTrennzeichen = string.Format("{0:0.0}", 0)[1];
-			signalLista = (Daten_Signal)NewLateBinding.LateIndexGet(_Liste, new object[] { _Index }, null);
+			SG = (Daten_Signal)NewLateBinding.LateIndexGet(_Liste, new object[] { _Index }, null);
 			try
 			{
-				_XE.Elements("Gleissystem").ElementAtOrDefault(signalLista.GleisSystem - 1).Elements("Gleis").ElementAtOrDefault(_Index).Elements("Meldung").ElementAtOrDefault(signalLista.SgID).SetAttributeValue("ParaOderAnti", signalLista.ParaOderAnti.ToString());
-				_XE.Elements("Gleissystem").ElementAtOrDefault(signalLista.GleisSystem - 1).Elements("Gleis").ElementAtOrDefault(_Index).Elements("Meldung").ElementAtOrDefault(signalLista.SgID).SetAttributeValue("fireOnPara", signalLista.fireOnPara.ToString());
-				_XE.Elements("Gleissystem").ElementAtOrDefault(signalLista.GleisSystem - 1).Elements("Gleis").ElementAtOrDefault(_Index).Elements("Meldung").ElementAtOrDefault(signalLista.SgID).SetAttributeValue("fireOnAnti", signalLista.fireOnAnti.ToString());
-				_XE.Elements("Gleissystem").ElementAtOrDefault(signalLista.GleisSystem - 1).Elements("Gleis").ElementAtOrDefault(_Index).Elements("Meldung").ElementAtOrDefault(signalLista.SgID).SetAttributeValue("clsid", signalLista.clsid);
-				_XE.Elements("Gleissystem").ElementAtOrDefault(signalLista.GleisSystem - 1).Elements("Gleis").ElementAtOrDefault(_Index).Elements("Meldung").ElementAtOrDefault(signalLista.SgID).SetAttributeValue("name", signalLista.name);
-				_XE.Elements("Gleissystem").ElementAtOrDefault(signalLista.GleisSystem - 1).Elements("Gleis").ElementAtOrDefault(_Index).Elements("Meldung").ElementAtOrDefault(signalLista.SgID).SetAttributeValue("Key_Id", signalLista.Key_ID.ToString());
-				_XE.Elements("Gleissystem").ElementAtOrDefault(signalLista.GleisSystem - 1).Elements("Gleis").ElementAtOrDefault(_Index).Elements("Meldung").ElementAtOrDefault(signalLista.SgID).SetAttributeValue("Hofs", signalLista.Hofs);
-				_XE.Elements("Gleissystem").ElementAtOrDefault(signalLista.GleisSystem - 1).Elements("Gleis").ElementAtOrDefault(_Index).Elements("Meldung").ElementAtOrDefault(signalLista.SgID).SetAttributeValue("Vofs", signalLista.Vofs);
-				_XE.Elements("Gleissystem").ElementAtOrDefault(signalLista.GleisSystem - 1).Elements("Gleis").ElementAtOrDefault(_Index).Elements("Meldung").ElementAtOrDefault(signalLista.SgID).SetAttributeValue("Routes", signalLista.Routes.ToString());
-				SetFirstValue(_XE.Elements("Gleissystem").ElementAtOrDefault(signalLista.GleisSystem - 1).Elements("Gleis").ElementAtOrDefault(_Index).Elements("Meldung").ElementAtOrDefault(signalLista.SgID).Elements("KontaktZiel"), signalLista.KontaktZiel.ToString());
-				SetFirstAttributeValue(_XE.Elements("Gleissystem").ElementAtOrDefault(signalLista.GleisSystem - 1).Elements("Gleis").ElementAtOrDefault(_Index).Elements("Meldung").ElementAtOrDefault(signalLista.SgID).Elements("Signal"), "stellung", signalLista.stellung.ToString());
-				SetFirstAttributeValue(_XE.Elements("Gleissystem").ElementAtOrDefault(signalLista.GleisSystem - 1).Elements("Gleis").ElementAtOrDefault(_Index).Elements("Meldung").ElementAtOrDefault(signalLista.SgID).Elements("Signal"), "wirkungsdistanz", Strings.Replace(signalLista.wirkungsdistanz.ToString(), dezimalTrennzeichen.ToString(), ".", 1, -1, CompareMethod.Binary));
-				SetFirstAttributeValue(_XE.Elements("Gleissystem").ElementAtOrDefault(signalLista.GleisSystem - 1).Elements("Gleis").ElementAtOrDefault(_Index).Elements("Meldung").ElementAtOrDefault(signalLista.SgID).Elements("Signal"), "StopAt", signalLista.StopAt.ToString());
-				SetFirstAttributeValue(_XE.Elements("Gleissystem").ElementAtOrDefault(signalLista.GleisSystem - 1).Elements("Gleis").ElementAtOrDefault(_Index).Elements("Meldung").ElementAtOrDefault(signalLista.SgID).Elements("Signal"), "Delay", signalLista.Delay.ToString());
-				SetFirstAttributeValue(_XE.Elements("Gleissystem").ElementAtOrDefault(signalLista.GleisSystem - 1).Elements("Gleis").ElementAtOrDefault(_Index).Elements("Meldung").ElementAtOrDefault(signalLista.SgID).Elements("Signal"), "ActDelay", signalLista.ActDelay.ToString());
-				SetFirstAttributeValue(_XE.Elements("Gleissystem").ElementAtOrDefault(signalLista.GleisSystem - 1).Elements("Gleis").ElementAtOrDefault(_Index).Elements("Meldung").ElementAtOrDefault(signalLista.SgID).Elements("Signal"), "SignalData", signalLista.SignalData);
-				SetFirstAttributeValue(_XE.Elements("Gleissystem").ElementAtOrDefault(signalLista.GleisSystem - 1).Elements("Gleis").ElementAtOrDefault(_Index).Elements("Meldung").ElementAtOrDefault(signalLista.SgID).Elements("Signal"), "Count", signalLista.Count.ToString());
-				int endFn = signalLista.Count;
+				_XE.Elements("Gleissystem").ElementAtOrDefault(SG.GleisSystem - 1).Elements("Gleis").ElementAtOrDefault(_Index).Elements("Meldung").ElementAtOrDefault(SG.SgID).SetAttributeValue("ParaOderAnti", SG.ParaOderAnti.ToString());
+				_XE.Elements("Gleissystem").ElementAtOrDefault(SG.GleisSystem - 1).Elements("Gleis").ElementAtOrDefault(_Index).Elements("Meldung").ElementAtOrDefault(SG.SgID).SetAttributeValue("fireOnPara", SG.fireOnPara.ToString());
+				_XE.Elements("Gleissystem").ElementAtOrDefault(SG.GleisSystem - 1).Elements("Gleis").ElementAtOrDefault(_Index).Elements("Meldung").ElementAtOrDefault(SG.SgID).SetAttributeValue("fireOnAnti", SG.fireOnAnti.ToString());
+				_XE.Elements("Gleissystem").ElementAtOrDefault(SG.GleisSystem - 1).Elements("Gleis").ElementAtOrDefault(_Index).Elements("Meldung").ElementAtOrDefault(SG.SgID).SetAttributeValue("clsid", SG.clsid);
+				_XE.Elements("Gleissystem").ElementAtOrDefault(SG.GleisSystem - 1).Elements("Gleis").ElementAtOrDefault(_Index).Elements("Meldung").ElementAtOrDefault(SG.SgID).SetAttributeValue("name", SG.name);
+				_XE.Elements("Gleissystem").ElementAtOrDefault(SG.GleisSystem - 1).Elements("Gleis").ElementAtOrDefault(_Index).Elements("Meldung").ElementAtOrDefault(SG.SgID).SetAttributeValue("Key_Id", SG.Key_ID.ToString());
+				_XE.Elements("Gleissystem").ElementAtOrDefault(SG.GleisSystem - 1).Elements("Gleis").ElementAtOrDefault(_Index).Elements("Meldung").ElementAtOrDefault(SG.SgID).SetAttributeValue("Hofs", SG.Hofs);
+				_XE.Elements("Gleissystem").ElementAtOrDefault(SG.GleisSystem - 1).Elements("Gleis").ElementAtOrDefault(_Index).Elements("Meldung").ElementAtOrDefault(SG.SgID).SetAttributeValue("Vofs", SG.Vofs);
+				_XE.Elements("Gleissystem").ElementAtOrDefault(SG.GleisSystem - 1).Elements("Gleis").ElementAtOrDefault(_Index).Elements("Meldung").ElementAtOrDefault(SG.SgID).SetAttributeValue("Routes", SG.Routes.ToString());
+				SetFirstValue(_XE.Elements("Gleissystem").ElementAtOrDefault(SG.GleisSystem - 1).Elements("Gleis").ElementAtOrDefault(_Index).Elements("Meldung").ElementAtOrDefault(SG.SgID).Elements("KontaktZiel"), SG.KontaktZiel.ToString());
+				SetFirstAttributeValue(_XE.Elements("Gleissystem").ElementAtOrDefault(SG.GleisSystem - 1).Elements("Gleis").ElementAtOrDefault(_Index).Elements("Meldung").ElementAtOrDefault(SG.SgID).Elements("Signal"), "stellung", SG.stellung.ToString());
+				SetFirstAttributeValue(_XE.Elements("Gleissystem").ElementAtOrDefault(SG.GleisSystem - 1).Elements("Gleis").ElementAtOrDefault(_Index).Elements("Meldung").ElementAtOrDefault(SG.SgID).Elements("Signal"), "wirkungsdistanz", Strings.Replace(SG.wirkungsdistanz.ToString(), dezimalTrennzeichen.ToString(), ".", 1, -1, CompareMethod.Binary));
+				SetFirstAttributeValue(_XE.Elements("Gleissystem").ElementAtOrDefault(SG.GleisSystem - 1).Elements("Gleis").ElementAtOrDefault(_Index).Elements("Meldung").ElementAtOrDefault(SG.SgID).Elements("Signal"), "StopAt", SG.StopAt.ToString());
+				SetFirstAttributeValue(_XE.Elements("Gleissystem").ElementAtOrDefault(SG.GleisSystem - 1).Elements("Gleis").ElementAtOrDefault(_Index).Elements("Meldung").ElementAtOrDefault(SG.SgID).Elements("Signal"), "Delay", SG.Delay.ToString());
+				SetFirstAttributeValue(_XE.Elements("Gleissystem").ElementAtOrDefault(SG.GleisSystem - 1).Elements("Gleis").ElementAtOrDefault(_Index).Elements("Meldung").ElementAtOrDefault(SG.SgID).Elements("Signal"), "ActDelay", SG.ActDelay.ToString());
+				SetFirstAttributeValue(_XE.Elements("Gleissystem").ElementAtOrDefault(SG.GleisSystem - 1).Elements("Gleis").ElementAtOrDefault(_Index).Elements("Meldung").ElementAtOrDefault(SG.SgID).Elements("Signal"), "SignalData", SG.SignalData);
+				SetFirstAttributeValue(_XE.Elements("Gleissystem").ElementAtOrDefault(SG.GleisSystem - 1).Elements("Gleis").ElementAtOrDefault(_Index).Elements("Meldung").ElementAtOrDefault(SG.SgID).Elements("Signal"), "Count", SG.Count.ToString());
+				int endFn = SG.Count;
 				for (int i_SgFn = 1; i_SgFn <= endFn; i_SgFn++)
 				{
 					string sgFn = "Fn" + i_SgFn.ToString("00");
-					_XE.Elements("Gleissystem").ElementAtOrDefault(signalLista.GleisSystem - 1).Elements("Gleis").ElementAtOrDefault(_Index).Elements("Meldung").ElementAtOrDefault(signalLista.SgID).Elements("Signal").ElementAtOrDefault(0).SetAttributeValue(sgFn, signalLista.Fn[i_SgFn - 1]);
+					_XE.Elements("Gleissystem").ElementAtOrDefault(SG.GleisSystem - 1).Elements("Gleis").ElementAtOrDefault(_Index).Elements("Meldung").ElementAtOrDefault(SG.SgID).Elements("Signal").ElementAtOrDefault(0).SetAttributeValue(sgFn, SG.Fn[i_SgFn - 1]);
 				}
 
-				int endRn = signalLista.Route.Count;
+				int endRn = SG.Route.Count;
 				for (int i_SgRn = 0; i_SgRn <= endRn - 1; i_SgRn++)
 				{
-					Daten_SG_Routen sgRoute = signalLista.Route[i_SgRn];
-					_XE.Elements("Gleissystem").ElementAtOrDefault(signalLista.GleisSystem - 1).Elements("Gleis").ElementAtOrDefault(_Index).Elements("Meldung").ElementAtOrDefault(signalLista.SgID).Elements("Route").ElementAtOrDefault(i_SgRn).SetAttributeValue("Target", sgRoute.Target.ToString());
-					_XE.Elements("Gleissystem").ElementAtOrDefault(signalLista.GleisSystem - 1).Elements("Gleis").ElementAtOrDefault(_Index).Elements("Meldung").ElementAtOrDefault(signalLista.SgID).Elements("Route").ElementAtOrDefault(i_SgRn).SetAttributeValue("Start", Strings.Replace(sgRoute.Start.ToString(), dezimalTrennzeichen.ToString(), ".", 1, -1, CompareMethod.Binary));
-					_XE.Elements("Gleissystem").ElementAtOrDefault(signalLista.GleisSystem - 1).Elements("Gleis").ElementAtOrDefault(_Index).Elements("Meldung").ElementAtOrDefault(signalLista.SgID).Elements("Route").ElementAtOrDefault(i_SgRn).SetAttributeValue("Stop", Strings.Replace(sgRoute.StopS.ToString(), dezimalTrennzeichen.ToString(), ".", 1, -1, CompareMethod.Binary));
-					_XE.Elements("Gleissystem").ElementAtOrDefault(signalLista.GleisSystem - 1).Elements("Gleis").ElementAtOrDefault(_Index).Elements("Meldung").ElementAtOrDefault(signalLista.SgID).Elements("Route").ElementAtOrDefault(i_SgRn).SetAttributeValue("Color", sgRoute.Color.ToString());
+					Daten_SG_Routen sgRoute = SG.Route[i_SgRn];
+					_XE.Elements("Gleissystem").ElementAtOrDefault(SG.GleisSystem - 1).Elements("Gleis").ElementAtOrDefault(_Index).Elements("Meldung").ElementAtOrDefault(SG.SgID).Elements("Route").ElementAtOrDefault(i_SgRn).SetAttributeValue("Target", sgRoute.Target.ToString());
+					_XE.Elements("Gleissystem").ElementAtOrDefault(SG.GleisSystem - 1).Elements("Gleis").ElementAtOrDefault(_Index).Elements("Meldung").ElementAtOrDefault(SG.SgID).Elements("Route").ElementAtOrDefault(i_SgRn).SetAttributeValue("Start", Strings.Replace(sgRoute.Start.ToString(), dezimalTrennzeichen.ToString(), ".", 1, -1, CompareMethod.Binary));
+					_XE.Elements("Gleissystem").ElementAtOrDefault(SG.GleisSystem - 1).Elements("Gleis").ElementAtOrDefault(_Index).Elements("Meldung").ElementAtOrDefault(SG.SgID).Elements("Route").ElementAtOrDefault(i_SgRn).SetAttributeValue("Stop", Strings.Replace(sgRoute.StopS.ToString(), dezimalTrennzeichen.ToString(), ".", 1, -1, CompareMethod.Binary));
+					_XE.Elements("Gleissystem").ElementAtOrDefault(SG.GleisSystem - 1).Elements("Gleis").ElementAtOrDefault(_Index).Elements("Meldung").ElementAtOrDefault(SG.SgID).Elements("Route").ElementAtOrDefault(i_SgRn).SetAttributeValue("Color", sgRoute.Color.ToString());
 					int endTracks = sgRoute.Tracks.Count;
-					SetFirstAttributeValue(_XE.Elements("Gleissystem").ElementAtOrDefault(signalLista.GleisSystem - 1).Elements("Gleis").ElementAtOrDefault(_Index).Elements("Meldung").ElementAtOrDefault(signalLista.SgID).Elements("Route").ElementAtOrDefault(i_SgRn).Elements("Tracks").Elements("Table"), "Count", endTracks.ToString());
+					SetFirstAttributeValue(_XE.Elements("Gleissystem").ElementAtOrDefault(SG.GleisSystem - 1).Elements("Gleis").ElementAtOrDefault(_Index).Elements("Meldung").ElementAtOrDefault(SG.SgID).Elements("Route").ElementAtOrDefault(i_SgRn).Elements("Tracks").Elements("Table"), "Count", endTracks.ToString());
 					for (int i_Tr = 0; i_Tr <= endTracks - 1; i_Tr++)
 					{
-						string endStr = "e" + Conversions.ToString(i_Tr);
-						_XE.Elements("Gleissystem").ElementAtOrDefault(signalLista.GleisSystem - 1).Elements("Gleis").ElementAtOrDefault(_Index).Elements("Meldung").ElementAtOrDefault(signalLista.SgID).Elements("Route").ElementAtOrDefault(i_SgRn).Elements("Tracks").Elements("Table").ElementAtOrDefault(0).SetAttributeValue(endStr, sgRoute.Tracks[i_Tr].ToString());
+						string eName = "e" + Conversions.ToString(i_Tr);
+						_XE.Elements("Gleissystem").ElementAtOrDefault(SG.GleisSystem - 1).Elements("Gleis").ElementAtOrDefault(_Index).Elements("Meldung").ElementAtOrDefault(SG.SgID).Elements("Route").ElementAtOrDefault(i_SgRn).Elements("Tracks").Elements("Table").ElementAtOrDefault(0).SetAttributeValue(eName, sgRoute.Tracks[i_Tr].ToString());
 					}
 
 					endTracks = sgRoute.TracksDir.Count;
-					SetFirstAttributeValue(_XE.Elements("Gleissystem").ElementAtOrDefault(signalLista.GleisSystem - 1).Elements("Gleis").ElementAtOrDefault(_Index).Elements("Meldung").ElementAtOrDefault(signalLista.SgID).Elements("Route").ElementAtOrDefault(i_SgRn).Elements("TracksDir").Elements("Table"), "Count", endTracks.ToString());
+					SetFirstAttributeValue(_XE.Elements("Gleissystem").ElementAtOrDefault(SG.GleisSystem - 1).Elements("Gleis").ElementAtOrDefault(_Index).Elements("Meldung").ElementAtOrDefault(SG.SgID).Elements("Route").ElementAtOrDefault(i_SgRn).Elements("TracksDir").Elements("Table"), "Count", endTracks.ToString());
 					for (int i_TrDir = 0; i_TrDir <= endTracks - 1; i_TrDir++)
 					{
-						string endStr = "e" + Conversions.ToString(i_TrDir);
-						_XE.Elements("Gleissystem").ElementAtOrDefault(signalLista.GleisSystem - 1).Elements("Gleis").ElementAtOrDefault(_Index).Elements("Meldung").ElementAtOrDefault(signalLista.SgID).Elements("Route").ElementAtOrDefault(i_SgRn).Elements("TracksDir").Elements("Table").ElementAtOrDefault(0).SetAttributeValue(endStr, sgRoute.TracksDir[i_TrDir].ToString());
+						string eName = "e" + Conversions.ToString(i_TrDir);
+						_XE.Elements("Gleissystem").ElementAtOrDefault(SG.GleisSystem - 1).Elements("Gleis").ElementAtOrDefault(_Index).Elements("Meldung").ElementAtOrDefault(SG.SgID).Elements("Route").ElementAtOrDefault(i_SgRn).Elements("TracksDir").Elements("Table").ElementAtOrDefault(0).SetAttributeValue(eName, sgRoute.TracksDir[i_TrDir].ToString());
 					}
 
 					endTracks = sgRoute.OpenSignal.Count;
-					SetFirstAttributeValue(_XE.Elements("Gleissystem").ElementAtOrDefault(signalLista.GleisSystem - 1).Elements("Gleis").ElementAtOrDefault(_Index).Elements("Meldung").ElementAtOrDefault(signalLista.SgID).Elements("Route").ElementAtOrDefault(i_SgRn).Elements("OpenSignal").Elements("Table"), "Count", endTracks.ToString());
+					SetFirstAttributeValue(_XE.Elements("Gleissystem").ElementAtOrDefault(SG.GleisSystem - 1).Elements("Gleis").ElementAtOrDefault(_Index).Elements("Meldung").ElementAtOrDefault(SG.SgID).Elements("Route").ElementAtOrDefault(i_SgRn).Elements("OpenSignal").Elements("Table"), "Count", endTracks.ToString());
 					for (int i_OS = 0; i_OS <= endTracks - 1; i_OS++)
 					{
-						string endStr = "e" + Conversions.ToString(i_OS);
-						_XE.Elements("Gleissystem").ElementAtOrDefault(signalLista.GleisSystem - 1).Elements("Gleis").ElementAtOrDefault(_Index).Elements("Meldung").ElementAtOrDefault(signalLista.SgID).Elements("Route").ElementAtOrDefault(i_SgRn).Elements("OpenSignal").Elements("Table").ElementAtOrDefault(0).SetAttributeValue(endStr, sgRoute.OpenSignal[i_OS].ToString());
+						string eName = "e" + Conversions.ToString(i_OS);
+						_XE.Elements("Gleissystem").ElementAtOrDefault(SG.GleisSystem - 1).Elements("Gleis").ElementAtOrDefault(_Index).Elements("Meldung").ElementAtOrDefault(SG.SgID).Elements("Route").ElementAtOrDefault(i_SgRn).Elements("OpenSignal").Elements("Table").ElementAtOrDefault(0).SetAttributeValue(eName, sgRoute.OpenSignal[i_OS].ToString());
 					}
 
 					endTracks = sgRoute.OpenSignalStat.Count;
-					SetFirstAttributeValue(_XE.Elements("Gleissystem").ElementAtOrDefault(signalLista.GleisSystem - 1).Elements("Gleis").ElementAtOrDefault(_Index).Elements("Meldung").ElementAtOrDefault(signalLista.SgID).Elements("Route").ElementAtOrDefault(i_SgRn).Elements("OpenSignalStat").Elements("Table"), "Count", endTracks.ToString());
+					SetFirstAttributeValue(_XE.Elements("Gleissystem").ElementAtOrDefault(SG.GleisSystem - 1).Elements("Gleis").ElementAtOrDefault(_Index).Elements("Meldung").ElementAtOrDefault(SG.SgID).Elements("Route").ElementAtOrDefault(i_SgRn).Elements("OpenSignalStat").Elements("Table"), "Count", endTracks.ToString());
 					for (int i_OSS = 0; i_OSS <= endTracks - 1; i_OSS++)
 					{
-						string endStr = "e" + Conversions.ToString(i_OSS);
-						_XE.Elements("Gleissystem").ElementAtOrDefault(signalLista.GleisSystem - 1).Elements("Gleis").ElementAtOrDefault(_Index).Elements("Meldung").ElementAtOrDefault(signalLista.SgID).Elements("Route").ElementAtOrDefault(i_SgRn).Elements("OpenSignalStat").Elements("Table").ElementAtOrDefault(0).SetAttributeValue(endStr, sgRoute.OpenSignalStat[i_OSS].ToString());
+						string eName = "e" + Conversions.ToString(i_OSS);
+						_XE.Elements("Gleissystem").ElementAtOrDefault(SG.GleisSystem - 1).Elements("Gleis").ElementAtOrDefault(_Index).Elements("Meldung").ElementAtOrDefault(SG.SgID).Elements("Route").ElementAtOrDefault(i_SgRn).Elements("OpenSignalStat").Elements("Table").ElementAtOrDefault(0).SetAttributeValue(eName, sgRoute.OpenSignalStat[i_OSS].ToString());
 					}
 
 					endTracks = sgRoute.CloseSignal.Count;
-					SetFirstAttributeValue(_XE.Elements("Gleissystem").ElementAtOrDefault(signalLista.GleisSystem - 1).Elements("Gleis").ElementAtOrDefault(_Index).Elements("Meldung").ElementAtOrDefault(signalLista.SgID).Elements("Route").ElementAtOrDefault(i_SgRn).Elements("CloseSignal").Elements("Table"), "Count", endTracks.ToString());
+					SetFirstAttributeValue(_XE.Elements("Gleissystem").ElementAtOrDefault(SG.GleisSystem - 1).Elements("Gleis").ElementAtOrDefault(_Index).Elements("Meldung").ElementAtOrDefault(SG.SgID).Elements("Route").ElementAtOrDefault(i_SgRn).Elements("CloseSignal").Elements("Table"), "Count", endTracks.ToString());
 					for (int i_CS = 0; i_CS <= endTracks - 1; i_CS++)
 					{
-						string endStr = "e" + Conversions.ToString(i_CS);
-						_XE.Elements("Gleissystem").ElementAtOrDefault(signalLista.GleisSystem - 1).Elements("Gleis").ElementAtOrDefault(_Index).Elements("Meldung").ElementAtOrDefault(signalLista.SgID).Elements("Route").ElementAtOrDefault(i_SgRn).Elements("CloseSignal").Elements("Table").ElementAtOrDefault(0).SetAttributeValue(endStr, sgRoute.CloseSignal[i_CS].ToString());
+						string eName = "e" + Conversions.ToString(i_CS);
+						_XE.Elements("Gleissystem").ElementAtOrDefault(SG.GleisSystem - 1).Elements("Gleis").ElementAtOrDefault(_Index).Elements("Meldung").ElementAtOrDefault(SG.SgID).Elements("Route").ElementAtOrDefault(i_SgRn).Elements("CloseSignal").Elements("Table").ElementAtOrDefault(0).SetAttributeValue(eName, sgRoute.CloseSignal[i_CS].ToString());
 					}
 
 					endTracks = sgRoute.CloseSignalStat.Count;
-					SetFirstAttributeValue(_XE.Elements("Gleissystem").ElementAtOrDefault(signalLista.GleisSystem - 1).Elements("Gleis").ElementAtOrDefault(_Index).Elements("Meldung").ElementAtOrDefault(signalLista.SgID).Elements("Route").ElementAtOrDefault(i_SgRn).Elements("CloseSignalStat").Elements("Table"), "Count", endTracks.ToString());
+					SetFirstAttributeValue(_XE.Elements("Gleissystem").ElementAtOrDefault(SG.GleisSystem - 1).Elements("Gleis").ElementAtOrDefault(_Index).Elements("Meldung").ElementAtOrDefault(SG.SgID).Elements("Route").ElementAtOrDefault(i_SgRn).Elements("CloseSignalStat").Elements("Table"), "Count", endTracks.ToString());
 					for (int i_CSS = 0; i_CSS <= endTracks - 1; i_CSS++)
 					{
-						string endStr = "e" + Conversions.ToString(i_CSS);
-						_XE.Elements("Gleissystem").ElementAtOrDefault(signalLista.GleisSystem - 1).Elements("Gleis").ElementAtOrDefault(_Index).Elements("Meldung").ElementAtOrDefault(signalLista.SgID).Elements("Route").ElementAtOrDefault(i_SgRn).Elements("CloseSignalStat").Elements("Table").ElementAtOrDefault(0).SetAttributeValue(endStr, sgRoute.CloseSignalStat[i_CSS].ToString());
+						string eName = "e" + Conversions.ToString(i_CSS);
+						_XE.Elements("Gleissystem").ElementAtOrDefault(SG.GleisSystem - 1).Elements("Gleis").ElementAtOrDefault(_Index).Elements("Meldung").ElementAtOrDefault(SG.SgID).Elements("Route").ElementAtOrDefault(i_SgRn).Elements("CloseSignalStat").Elements("Table").ElementAtOrDefault(0).SetAttributeValue(eName, sgRoute.CloseSignalStat[i_CSS].ToString());
 					}
 				}
 				isDone = true;
