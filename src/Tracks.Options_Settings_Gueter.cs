@@ -11,114 +11,110 @@ namespace Tracks
 	{
 		public object Options_Lesen(System.Xml.Linq.XElement XE,int Index_1)
 		{
-			Daten_Options Temp = new Daten_Options();
-			var Temp_1 = Conversions.ToInteger(global::Tracks.My.InternalXmlHelper.get_AttributeValue(((from XEItem in XE.Elements(XName.Get("Options")) select XEItem).ElementAtOrDefault(0)), XName.Get("RouteItems")));
-			var Temp_4 = Conversions.ToInteger(global::Tracks.My.InternalXmlHelper.get_AttributeValue(((from XEItem in XE.Elements(XName.Get("Options")) select XEItem).ElementAtOrDefault(0)), XName.Get("SoundItems")));
-			Temp.RouteItems = ((string) (global::Tracks.My.InternalXmlHelper.get_AttributeValue(((from XEItem in XE.Elements(XName.Get("Options")) select XEItem).ElementAtOrDefault(0)), XName.Get("RouteItems"))));
-			Temp.SoundItems = ((string) (global::Tracks.My.InternalXmlHelper.get_AttributeValue(((from XEItem in XE.Elements(XName.Get("Options")) select XEItem).ElementAtOrDefault(0)), XName.Get("SoundItems"))));
-			var Temp_2 = 0.0;
-			var Temp_3 = Conversions.ToDouble(Temp.RouteItems) - 1;			
-			for (var Idx_Route = Temp_2; Idx_Route <= Temp_3; Idx_Route++)
+			Daten_Options Options = new Daten_Options();
+			Options.RouteItems = global::Tracks.My.InternalXmlHelper.get_AttributeValue(XE.Elements(XName.Get("Options")).ElementAtOrDefault(0), XName.Get("RouteItems"));
+			Options.SoundItems = global::Tracks.My.InternalXmlHelper.get_AttributeValue(XE.Elements(XName.Get("Options")).ElementAtOrDefault(0), XName.Get("SoundItems"));
+			var Ende = Conversions.ToDouble(Options.RouteItems) - 1;
+			for (var Idx_Route = 0.0; Idx_Route <= Ende; Idx_Route++)
 			{
-				RT_Details Temp_5 = new RT_Details();
-				var Temp_b = "RouteId_" + Conversions.ToString(Idx_Route);
-				System.Xml.Linq.XAttribute Temp_6 = (from XEItem in XE.Elements(XName.Get("Options")) select XEItem).ElementAtOrDefault(0).Attribute(Temp_b);
-				Temp_5.ID = Conversions.ToInteger(Temp_6.Value);
-				var Temp_c = "RouteName_" + Conversions.ToString(Idx_Route);
-				System.Xml.Linq.XAttribute Temp_7 = (from XEItem in XE.Elements(XName.Get("Options")) select XEItem).ElementAtOrDefault(0).Attribute(Temp_c);
-				Temp_5.Name = Temp_7.Value;
-				Temp.Routes.Add(Temp_5);
+				RT_Details Route = new RT_Details();
+				var IdSchluessel = "RouteId_" + Conversions.ToString(Idx_Route);
+				System.Xml.Linq.XAttribute IdAttribut = XE.Elements(XName.Get("Options")).ElementAtOrDefault(0).Attribute(IdSchluessel);
+				Route.ID = Conversions.ToInteger(IdAttribut.Value);
+				var NameSchluessel = "RouteName_" + Conversions.ToString(Idx_Route);
+				System.Xml.Linq.XAttribute NameAttribut = XE.Elements(XName.Get("Options")).ElementAtOrDefault(0).Attribute(NameSchluessel);
+				Route.Name = NameAttribut.Value;
+				Options.Routes.Add(Route);
 			}
-			Temp_2 = 0.0;
-			Temp_3 = Conversions.ToDouble(Temp.SoundItems) - 1;
-			for (var Idx_Sound = Temp_2; Idx_Sound <= Temp_3; Idx_Sound++)
+			Ende = Conversions.ToDouble(Options.SoundItems) - 1;
+			for (var Idx_Sound = 0.0; Idx_Sound <= Ende; Idx_Sound++)
 			{
-				RT_Details Temp_8 = new RT_Details();
-				var Temp_d = "SndId_" + Conversions.ToString(Idx_Sound);
-				System.Xml.Linq.XAttribute Temp_9 = (from XEItem in XE.Elements(XName.Get("Options")) select XEItem).ElementAtOrDefault(0).Attribute(Temp_d);
-				Temp_8.ID = Conversions.ToInteger(Temp_9.Value);
-				var Temp_e = "SndName_" + Conversions.ToString(Idx_Sound);
-				System.Xml.Linq.XAttribute Temp_a = (from XEItem in XE.Elements(XName.Get("Options")) select XEItem).ElementAtOrDefault(0).Attribute(Temp_e);
-				Temp_8.Name = Temp_a.Value;
-				Temp.Sounds.Add(Temp_8);
+				RT_Details Sound = new RT_Details();
+				var IdSchluessel = "SndId_" + Conversions.ToString(Idx_Sound);
+				System.Xml.Linq.XAttribute IdAttribut = XE.Elements(XName.Get("Options")).ElementAtOrDefault(0).Attribute(IdSchluessel);
+				Sound.ID = Conversions.ToInteger(IdAttribut.Value);
+				var NameSchluessel = "SndName_" + Conversions.ToString(Idx_Sound);
+				System.Xml.Linq.XAttribute NameAttribut = XE.Elements(XName.Get("Options")).ElementAtOrDefault(0).Attribute(NameSchluessel);
+				Sound.Name = NameAttribut.Value;
+				Options.Sounds.Add(Sound);
 			}
-			return Temp;
+			return Options;
 		}
 
 		public object Settings_Lesen(System.Xml.Linq.XElement XE)
 		{
-			Daten_Settings Temp = new Daten_Settings();
-			Temp.TrainElect = Conversions.ToInteger(global::Tracks.My.InternalXmlHelper.get_AttributeValue(((from XEItem in XE.Elements(XName.Get("Settings")) select XEItem)), XName.Get("TrainElect")));
-			Temp.AutoSwitch = Conversions.ToInteger(global::Tracks.My.InternalXmlHelper.get_AttributeValue(((from XEItem in XE.Elements(XName.Get("Settings")) select XEItem)), XName.Get("AutoSwitch")));
-			Temp.ActCamera_POSX = ((string) (global::Tracks.My.InternalXmlHelper.get_AttributeValue(((from XEItem in XE.Elements(XName.Get("Settings")) select XEItem)), XName.Get("ActCamera_POSX"))));
-			Temp.ActCamera_POSY = ((string) (global::Tracks.My.InternalXmlHelper.get_AttributeValue(((from XEItem in XE.Elements(XName.Get("Settings")) select XEItem)), XName.Get("ActCamera_POSY"))));
-			Temp.ActCamera_POSZ = ((string) (global::Tracks.My.InternalXmlHelper.get_AttributeValue(((from XEItem in XE.Elements(XName.Get("Settings")) select XEItem)), XName.Get("ActCamera_POSZ"))));
-			Temp.ActCamera_DIRX = ((string) (global::Tracks.My.InternalXmlHelper.get_AttributeValue(((from XEItem in XE.Elements(XName.Get("Settings")) select XEItem)), XName.Get("ActCamera_DIRX"))));
-			Temp.ActCamera_DIRY = ((string) (global::Tracks.My.InternalXmlHelper.get_AttributeValue(((from XEItem in XE.Elements(XName.Get("Settings")) select XEItem)), XName.Get("ActCamera_DIRY"))));
-			Temp.ActCamera_DIRZ = ((string) (global::Tracks.My.InternalXmlHelper.get_AttributeValue(((from XEItem in XE.Elements(XName.Get("Settings")) select XEItem)), XName.Get("ActCamera_DIRZ"))));
-			Temp.ActCamera_BINX = ((string) (global::Tracks.My.InternalXmlHelper.get_AttributeValue(((from XEItem in XE.Elements(XName.Get("Settings")) select XEItem)), XName.Get("ActCamera_BINX"))));
-			Temp.ActCamera_BINY = ((string) (global::Tracks.My.InternalXmlHelper.get_AttributeValue(((from XEItem in XE.Elements(XName.Get("Settings")) select XEItem)), XName.Get("ActCamera_BINY"))));
-			Temp.ActCamera_BINZ = ((string) (global::Tracks.My.InternalXmlHelper.get_AttributeValue(((from XEItem in XE.Elements(XName.Get("Settings")) select XEItem)), XName.Get("ActCamera_BINZ"))));
-			Temp.ActCamera_NORX = ((string) (global::Tracks.My.InternalXmlHelper.get_AttributeValue(((from XEItem in XE.Elements(XName.Get("Settings")) select XEItem)), XName.Get("ActCamera_NORX"))));
-			Temp.ActCamera_NORY = ((string) (global::Tracks.My.InternalXmlHelper.get_AttributeValue(((from XEItem in XE.Elements(XName.Get("Settings")) select XEItem)), XName.Get("ActCamera_NORY"))));
-			Temp.ActCamera_NORZ = ((string) (global::Tracks.My.InternalXmlHelper.get_AttributeValue(((from XEItem in XE.Elements(XName.Get("Settings")) select XEItem)), XName.Get("ActCamera_NORZ"))));
-			Temp.ActCamera_Mode = ((string) (global::Tracks.My.InternalXmlHelper.get_AttributeValue(((from XEItem in XE.Elements(XName.Get("Settings")) select XEItem)), XName.Get("ActCamera_Mode"))));
-			Temp.ActCamera_No = ((string) (global::Tracks.My.InternalXmlHelper.get_AttributeValue(((from XEItem in XE.Elements(XName.Get("Settings")) select XEItem)), XName.Get("ActCamera_No"))));
-			Temp.ActCamera_Persp = ((string) (global::Tracks.My.InternalXmlHelper.get_AttributeValue(((from XEItem in XE.Elements(XName.Get("Settings")) select XEItem)), XName.Get("ActCamera_Persp"))));
-			Temp.ActCamera_Timer = ((string) (global::Tracks.My.InternalXmlHelper.get_AttributeValue(((from XEItem in XE.Elements(XName.Get("Settings")) select XEItem)), XName.Get("ActCamera_Timer"))));
-			Temp.ActZugId = ((string) (global::Tracks.My.InternalXmlHelper.get_AttributeValue(((from XEItem in XE.Elements(XName.Get("Settings")) select XEItem)), XName.Get("ActZugId"))));
-			Temp.ActRollIdx = ((string) (global::Tracks.My.InternalXmlHelper.get_AttributeValue(((from XEItem in XE.Elements(XName.Get("Settings")) select XEItem)), XName.Get("ActRollIdx"))));
-			Temp.Plan2DZoom = ((string) (global::Tracks.My.InternalXmlHelper.get_AttributeValue(((from XEItem in XE.Elements(XName.Get("Settings")) select XEItem)), XName.Get("Plan2DZoom"))));
-			Temp.Plan2DPosX = ((string) (global::Tracks.My.InternalXmlHelper.get_AttributeValue(((from XEItem in XE.Elements(XName.Get("Settings")) select XEItem)), XName.Get("Plan2DPosX"))));
-			Temp.Plan2DPosY = ((string) (global::Tracks.My.InternalXmlHelper.get_AttributeValue(((from XEItem in XE.Elements(XName.Get("Settings")) select XEItem)), XName.Get("Plan2DPosY"))));
-			Temp.GREAT_CL = ((string) (global::Tracks.My.InternalXmlHelper.get_AttributeValue(((from XEItem in XE.Elements(XName.Get("Settings")) select XEItem)), XName.Get("GREAT_CL"))));
-			Temp.THotKey_A = ((string) (global::Tracks.My.InternalXmlHelper.get_AttributeValue(((from XEItem in XE.Elements(XName.Get("Settings")) select XEItem)), XName.Get("THotKey_A"))));
-			Temp.THotKey_B = ((string) (global::Tracks.My.InternalXmlHelper.get_AttributeValue(((from XEItem in XE.Elements(XName.Get("Settings")) select XEItem)), XName.Get("THotKey_B"))));
-			Temp.THotKey_C = ((string) (global::Tracks.My.InternalXmlHelper.get_AttributeValue(((from XEItem in XE.Elements(XName.Get("Settings")) select XEItem)), XName.Get("THotKey_C"))));
-			Temp.THotKey_D = ((string) (global::Tracks.My.InternalXmlHelper.get_AttributeValue(((from XEItem in XE.Elements(XName.Get("Settings")) select XEItem)), XName.Get("THotKey_D"))));
-			Temp.THotKey_E = ((string) (global::Tracks.My.InternalXmlHelper.get_AttributeValue(((from XEItem in XE.Elements(XName.Get("Settings")) select XEItem)), XName.Get("THotKey_E"))));
-			Temp.THotKey_F = ((string) (global::Tracks.My.InternalXmlHelper.get_AttributeValue(((from XEItem in XE.Elements(XName.Get("Settings")) select XEItem)), XName.Get("THotKey_F"))));
-			Temp.THotKey_G = ((string) (global::Tracks.My.InternalXmlHelper.get_AttributeValue(((from XEItem in XE.Elements(XName.Get("Settings")) select XEItem)), XName.Get("THotKey_G"))));
-			Temp.THotKey_H = ((string) (global::Tracks.My.InternalXmlHelper.get_AttributeValue(((from XEItem in XE.Elements(XName.Get("Settings")) select XEItem)), XName.Get("THotKey_H"))));
-			Temp.THotKey_I = ((string) (global::Tracks.My.InternalXmlHelper.get_AttributeValue(((from XEItem in XE.Elements(XName.Get("Settings")) select XEItem)), XName.Get("THotKey_I"))));
-			Temp.THotKey_J = ((string) (global::Tracks.My.InternalXmlHelper.get_AttributeValue(((from XEItem in XE.Elements(XName.Get("Settings")) select XEItem)), XName.Get("THotKey_J"))));
-			Temp.THotKey_K = ((string) (global::Tracks.My.InternalXmlHelper.get_AttributeValue(((from XEItem in XE.Elements(XName.Get("Settings")) select XEItem)), XName.Get("THotKey_K"))));
-			Temp.THotKey_L = ((string) (global::Tracks.My.InternalXmlHelper.get_AttributeValue(((from XEItem in XE.Elements(XName.Get("Settings")) select XEItem)), XName.Get("THotKey_L"))));
-			Temp.THotKey_M = ((string) (global::Tracks.My.InternalXmlHelper.get_AttributeValue(((from XEItem in XE.Elements(XName.Get("Settings")) select XEItem)), XName.Get("THotKey_M"))));
-			Temp.THotKey_N = ((string) (global::Tracks.My.InternalXmlHelper.get_AttributeValue(((from XEItem in XE.Elements(XName.Get("Settings")) select XEItem)), XName.Get("THotKey_N"))));
-			Temp.THotKey_O = ((string) (global::Tracks.My.InternalXmlHelper.get_AttributeValue(((from XEItem in XE.Elements(XName.Get("Settings")) select XEItem)), XName.Get("THotKey_O"))));
-			Temp.THotKey_P = ((string) (global::Tracks.My.InternalXmlHelper.get_AttributeValue(((from XEItem in XE.Elements(XName.Get("Settings")) select XEItem)), XName.Get("THotKey_P"))));
-			Temp.THotKey_Q = ((string) (global::Tracks.My.InternalXmlHelper.get_AttributeValue(((from XEItem in XE.Elements(XName.Get("Settings")) select XEItem)), XName.Get("THotKey_Q"))));
-			Temp.THotKey_R = ((string) (global::Tracks.My.InternalXmlHelper.get_AttributeValue(((from XEItem in XE.Elements(XName.Get("Settings")) select XEItem)), XName.Get("THotKey_R"))));
-			Temp.THotKey_S = ((string) (global::Tracks.My.InternalXmlHelper.get_AttributeValue(((from XEItem in XE.Elements(XName.Get("Settings")) select XEItem)), XName.Get("THotKey_S"))));
-			Temp.THotKey_T = ((string) (global::Tracks.My.InternalXmlHelper.get_AttributeValue(((from XEItem in XE.Elements(XName.Get("Settings")) select XEItem)), XName.Get("THotKey_T"))));
-			Temp.THotKey_U = ((string) (global::Tracks.My.InternalXmlHelper.get_AttributeValue(((from XEItem in XE.Elements(XName.Get("Settings")) select XEItem)), XName.Get("THotKey_U"))));
-			Temp.THotKey_V = ((string) (global::Tracks.My.InternalXmlHelper.get_AttributeValue(((from XEItem in XE.Elements(XName.Get("Settings")) select XEItem)), XName.Get("THotKey_V"))));
-			Temp.THotKey_W = ((string) (global::Tracks.My.InternalXmlHelper.get_AttributeValue(((from XEItem in XE.Elements(XName.Get("Settings")) select XEItem)), XName.Get("THotKey_W"))));
-			Temp.THotKey_X = ((string) (global::Tracks.My.InternalXmlHelper.get_AttributeValue(((from XEItem in XE.Elements(XName.Get("Settings")) select XEItem)), XName.Get("THotKey_X"))));
-			Temp.THotKey_Y = ((string) (global::Tracks.My.InternalXmlHelper.get_AttributeValue(((from XEItem in XE.Elements(XName.Get("Settings")) select XEItem)), XName.Get("THotKey_Y"))));
-			Temp.THotKey_Z = ((string) (global::Tracks.My.InternalXmlHelper.get_AttributeValue(((from XEItem in XE.Elements(XName.Get("Settings")) select XEItem)), XName.Get("THotKey_Z"))));
-			return Temp;
+			Daten_Settings Settings = new Daten_Settings();
+			Settings.TrainElect = Conversions.ToInteger(global::Tracks.My.InternalXmlHelper.get_AttributeValue(XE.Elements(XName.Get("Settings")), XName.Get("TrainElect")));
+			Settings.AutoSwitch = Conversions.ToInteger(global::Tracks.My.InternalXmlHelper.get_AttributeValue(XE.Elements(XName.Get("Settings")), XName.Get("AutoSwitch")));
+			Settings.ActCamera_POSX = global::Tracks.My.InternalXmlHelper.get_AttributeValue(XE.Elements(XName.Get("Settings")), XName.Get("ActCamera_POSX"));
+			Settings.ActCamera_POSY = global::Tracks.My.InternalXmlHelper.get_AttributeValue(XE.Elements(XName.Get("Settings")), XName.Get("ActCamera_POSY"));
+			Settings.ActCamera_POSZ = global::Tracks.My.InternalXmlHelper.get_AttributeValue(XE.Elements(XName.Get("Settings")), XName.Get("ActCamera_POSZ"));
+			Settings.ActCamera_DIRX = global::Tracks.My.InternalXmlHelper.get_AttributeValue(XE.Elements(XName.Get("Settings")), XName.Get("ActCamera_DIRX"));
+			Settings.ActCamera_DIRY = global::Tracks.My.InternalXmlHelper.get_AttributeValue(XE.Elements(XName.Get("Settings")), XName.Get("ActCamera_DIRY"));
+			Settings.ActCamera_DIRZ = global::Tracks.My.InternalXmlHelper.get_AttributeValue(XE.Elements(XName.Get("Settings")), XName.Get("ActCamera_DIRZ"));
+			Settings.ActCamera_BINX = global::Tracks.My.InternalXmlHelper.get_AttributeValue(XE.Elements(XName.Get("Settings")), XName.Get("ActCamera_BINX"));
+			Settings.ActCamera_BINY = global::Tracks.My.InternalXmlHelper.get_AttributeValue(XE.Elements(XName.Get("Settings")), XName.Get("ActCamera_BINY"));
+			Settings.ActCamera_BINZ = global::Tracks.My.InternalXmlHelper.get_AttributeValue(XE.Elements(XName.Get("Settings")), XName.Get("ActCamera_BINZ"));
+			Settings.ActCamera_NORX = global::Tracks.My.InternalXmlHelper.get_AttributeValue(XE.Elements(XName.Get("Settings")), XName.Get("ActCamera_NORX"));
+			Settings.ActCamera_NORY = global::Tracks.My.InternalXmlHelper.get_AttributeValue(XE.Elements(XName.Get("Settings")), XName.Get("ActCamera_NORY"));
+			Settings.ActCamera_NORZ = global::Tracks.My.InternalXmlHelper.get_AttributeValue(XE.Elements(XName.Get("Settings")), XName.Get("ActCamera_NORZ"));
+			Settings.ActCamera_Mode = global::Tracks.My.InternalXmlHelper.get_AttributeValue(XE.Elements(XName.Get("Settings")), XName.Get("ActCamera_Mode"));
+			Settings.ActCamera_No = global::Tracks.My.InternalXmlHelper.get_AttributeValue(XE.Elements(XName.Get("Settings")), XName.Get("ActCamera_No"));
+			Settings.ActCamera_Persp = global::Tracks.My.InternalXmlHelper.get_AttributeValue(XE.Elements(XName.Get("Settings")), XName.Get("ActCamera_Persp"));
+			Settings.ActCamera_Timer = global::Tracks.My.InternalXmlHelper.get_AttributeValue(XE.Elements(XName.Get("Settings")), XName.Get("ActCamera_Timer"));
+			Settings.ActZugId = global::Tracks.My.InternalXmlHelper.get_AttributeValue(XE.Elements(XName.Get("Settings")), XName.Get("ActZugId"));
+			Settings.ActRollIdx = global::Tracks.My.InternalXmlHelper.get_AttributeValue(XE.Elements(XName.Get("Settings")), XName.Get("ActRollIdx"));
+			Settings.Plan2DZoom = global::Tracks.My.InternalXmlHelper.get_AttributeValue(XE.Elements(XName.Get("Settings")), XName.Get("Plan2DZoom"));
+			Settings.Plan2DPosX = global::Tracks.My.InternalXmlHelper.get_AttributeValue(XE.Elements(XName.Get("Settings")), XName.Get("Plan2DPosX"));
+			Settings.Plan2DPosY = global::Tracks.My.InternalXmlHelper.get_AttributeValue(XE.Elements(XName.Get("Settings")), XName.Get("Plan2DPosY"));
+			Settings.GREAT_CL = global::Tracks.My.InternalXmlHelper.get_AttributeValue(XE.Elements(XName.Get("Settings")), XName.Get("GREAT_CL"));
+			Settings.THotKey_A = global::Tracks.My.InternalXmlHelper.get_AttributeValue(XE.Elements(XName.Get("Settings")), XName.Get("THotKey_A"));
+			Settings.THotKey_B = global::Tracks.My.InternalXmlHelper.get_AttributeValue(XE.Elements(XName.Get("Settings")), XName.Get("THotKey_B"));
+			Settings.THotKey_C = global::Tracks.My.InternalXmlHelper.get_AttributeValue(XE.Elements(XName.Get("Settings")), XName.Get("THotKey_C"));
+			Settings.THotKey_D = global::Tracks.My.InternalXmlHelper.get_AttributeValue(XE.Elements(XName.Get("Settings")), XName.Get("THotKey_D"));
+			Settings.THotKey_E = global::Tracks.My.InternalXmlHelper.get_AttributeValue(XE.Elements(XName.Get("Settings")), XName.Get("THotKey_E"));
+			Settings.THotKey_F = global::Tracks.My.InternalXmlHelper.get_AttributeValue(XE.Elements(XName.Get("Settings")), XName.Get("THotKey_F"));
+			Settings.THotKey_G = global::Tracks.My.InternalXmlHelper.get_AttributeValue(XE.Elements(XName.Get("Settings")), XName.Get("THotKey_G"));
+			Settings.THotKey_H = global::Tracks.My.InternalXmlHelper.get_AttributeValue(XE.Elements(XName.Get("Settings")), XName.Get("THotKey_H"));
+			Settings.THotKey_I = global::Tracks.My.InternalXmlHelper.get_AttributeValue(XE.Elements(XName.Get("Settings")), XName.Get("THotKey_I"));
+			Settings.THotKey_J = global::Tracks.My.InternalXmlHelper.get_AttributeValue(XE.Elements(XName.Get("Settings")), XName.Get("THotKey_J"));
+			Settings.THotKey_K = global::Tracks.My.InternalXmlHelper.get_AttributeValue(XE.Elements(XName.Get("Settings")), XName.Get("THotKey_K"));
+			Settings.THotKey_L = global::Tracks.My.InternalXmlHelper.get_AttributeValue(XE.Elements(XName.Get("Settings")), XName.Get("THotKey_L"));
+			Settings.THotKey_M = global::Tracks.My.InternalXmlHelper.get_AttributeValue(XE.Elements(XName.Get("Settings")), XName.Get("THotKey_M"));
+			Settings.THotKey_N = global::Tracks.My.InternalXmlHelper.get_AttributeValue(XE.Elements(XName.Get("Settings")), XName.Get("THotKey_N"));
+			Settings.THotKey_O = global::Tracks.My.InternalXmlHelper.get_AttributeValue(XE.Elements(XName.Get("Settings")), XName.Get("THotKey_O"));
+			Settings.THotKey_P = global::Tracks.My.InternalXmlHelper.get_AttributeValue(XE.Elements(XName.Get("Settings")), XName.Get("THotKey_P"));
+			Settings.THotKey_Q = global::Tracks.My.InternalXmlHelper.get_AttributeValue(XE.Elements(XName.Get("Settings")), XName.Get("THotKey_Q"));
+			Settings.THotKey_R = global::Tracks.My.InternalXmlHelper.get_AttributeValue(XE.Elements(XName.Get("Settings")), XName.Get("THotKey_R"));
+			Settings.THotKey_S = global::Tracks.My.InternalXmlHelper.get_AttributeValue(XE.Elements(XName.Get("Settings")), XName.Get("THotKey_S"));
+			Settings.THotKey_T = global::Tracks.My.InternalXmlHelper.get_AttributeValue(XE.Elements(XName.Get("Settings")), XName.Get("THotKey_T"));
+			Settings.THotKey_U = global::Tracks.My.InternalXmlHelper.get_AttributeValue(XE.Elements(XName.Get("Settings")), XName.Get("THotKey_U"));
+			Settings.THotKey_V = global::Tracks.My.InternalXmlHelper.get_AttributeValue(XE.Elements(XName.Get("Settings")), XName.Get("THotKey_V"));
+			Settings.THotKey_W = global::Tracks.My.InternalXmlHelper.get_AttributeValue(XE.Elements(XName.Get("Settings")), XName.Get("THotKey_W"));
+			Settings.THotKey_X = global::Tracks.My.InternalXmlHelper.get_AttributeValue(XE.Elements(XName.Get("Settings")), XName.Get("THotKey_X"));
+			Settings.THotKey_Y = global::Tracks.My.InternalXmlHelper.get_AttributeValue(XE.Elements(XName.Get("Settings")), XName.Get("THotKey_Y"));
+			Settings.THotKey_Z = global::Tracks.My.InternalXmlHelper.get_AttributeValue(XE.Elements(XName.Get("Settings")), XName.Get("THotKey_Z"));
+			return Settings;
 		}
 
 		public object Gueter_Lesen(System.Xml.Linq.XElement XE,int Index_1)
 		{
-			Daten_Gueter Temp = new Daten_Gueter();
+			Daten_Gueter Gueter = new Daten_Gueter();
 			char Dezimal = string.Format("{0:0.0}", 0)[1];
-			Temp.gsbname = ((string) (global::Tracks.My.InternalXmlHelper.get_AttributeValue(((from XEItem in (from XEItem in XE.Elements(XName.Get("Goods")) select XEItem).Elements(XName.Get("Good")) select XEItem).ElementAtOrDefault(Index_1)), XName.Get("gsbname"))));
-			Temp.PosX = Conversions.ToDouble(Strings.Replace(((string) (global::Tracks.My.InternalXmlHelper.get_AttributeValue(((from XEItem in (from XEItem in (from XEItem in (from XEItem in XE.Elements(XName.Get("Goods")) select XEItem).Elements(XName.Get("Good")) select XEItem).ElementAtOrDefault(Index_1).Elements(XName.Get("Dreibein")) select XEItem).Elements(XName.Get("Vektor")) select XEItem).ElementAtOrDefault(0)), XName.Get("x")))), ".", Conversions.ToString(Dezimal), 1, -1, CompareMethod.Binary));
-			Temp.PosY = Conversions.ToDouble(Strings.Replace(((string) (global::Tracks.My.InternalXmlHelper.get_AttributeValue(((from XEItem in (from XEItem in (from XEItem in (from XEItem in XE.Elements(XName.Get("Goods")) select XEItem).Elements(XName.Get("Good")) select XEItem).ElementAtOrDefault(Index_1).Elements(XName.Get("Dreibein")) select XEItem).Elements(XName.Get("Vektor")) select XEItem).ElementAtOrDefault(0)), XName.Get("y")))), ".", Conversions.ToString(Dezimal), 1, -1, CompareMethod.Binary));
-			Temp.PosZ = Conversions.ToDouble(Strings.Replace(((string) (global::Tracks.My.InternalXmlHelper.get_AttributeValue(((from XEItem in (from XEItem in (from XEItem in (from XEItem in XE.Elements(XName.Get("Goods")) select XEItem).Elements(XName.Get("Good")) select XEItem).ElementAtOrDefault(Index_1).Elements(XName.Get("Dreibein")) select XEItem).Elements(XName.Get("Vektor")) select XEItem).ElementAtOrDefault(0)), XName.Get("z")))), ".", Conversions.ToString(Dezimal), 1, -1, CompareMethod.Binary));
-			Temp.DirX = Conversions.ToDouble(Strings.Replace(((string) (global::Tracks.My.InternalXmlHelper.get_AttributeValue(((from XEItem in (from XEItem in (from XEItem in (from XEItem in XE.Elements(XName.Get("Goods")) select XEItem).Elements(XName.Get("Good")) select XEItem).ElementAtOrDefault(Index_1).Elements(XName.Get("Dreibein")) select XEItem).Elements(XName.Get("Vektor")) select XEItem).ElementAtOrDefault(1)), XName.Get("x")))), ".", Conversions.ToString(Dezimal), 1, -1, CompareMethod.Binary));
-			Temp.DirY = Conversions.ToDouble(Strings.Replace(((string) (global::Tracks.My.InternalXmlHelper.get_AttributeValue(((from XEItem in (from XEItem in (from XEItem in (from XEItem in XE.Elements(XName.Get("Goods")) select XEItem).Elements(XName.Get("Good")) select XEItem).ElementAtOrDefault(Index_1).Elements(XName.Get("Dreibein")) select XEItem).Elements(XName.Get("Vektor")) select XEItem).ElementAtOrDefault(1)), XName.Get("y")))), ".", Conversions.ToString(Dezimal), 1, -1, CompareMethod.Binary));
-			Temp.DirZ = Conversions.ToDouble(Strings.Replace(((string) (global::Tracks.My.InternalXmlHelper.get_AttributeValue(((from XEItem in (from XEItem in (from XEItem in (from XEItem in XE.Elements(XName.Get("Goods")) select XEItem).Elements(XName.Get("Good")) select XEItem).ElementAtOrDefault(Index_1).Elements(XName.Get("Dreibein")) select XEItem).Elements(XName.Get("Vektor")) select XEItem).ElementAtOrDefault(1)), XName.Get("z")))), ".", Conversions.ToString(Dezimal), 1, -1, CompareMethod.Binary));
-			Temp.NorX = Conversions.ToDouble(Strings.Replace(((string) (global::Tracks.My.InternalXmlHelper.get_AttributeValue(((from XEItem in (from XEItem in (from XEItem in (from XEItem in XE.Elements(XName.Get("Goods")) select XEItem).Elements(XName.Get("Good")) select XEItem).ElementAtOrDefault(Index_1).Elements(XName.Get("Dreibein")) select XEItem).Elements(XName.Get("Vektor")) select XEItem).ElementAtOrDefault(2)), XName.Get("x")))), ".", Conversions.ToString(Dezimal), 1, -1, CompareMethod.Binary));
-			Temp.NorY = Conversions.ToDouble(Strings.Replace(((string) (global::Tracks.My.InternalXmlHelper.get_AttributeValue(((from XEItem in (from XEItem in (from XEItem in (from XEItem in XE.Elements(XName.Get("Goods")) select XEItem).Elements(XName.Get("Good")) select XEItem).ElementAtOrDefault(Index_1).Elements(XName.Get("Dreibein")) select XEItem).Elements(XName.Get("Vektor")) select XEItem).ElementAtOrDefault(2)), XName.Get("y")))), ".", Conversions.ToString(Dezimal), 1, -1, CompareMethod.Binary));
-			Temp.NorZ = Conversions.ToDouble(Strings.Replace(((string) (global::Tracks.My.InternalXmlHelper.get_AttributeValue(((from XEItem in (from XEItem in (from XEItem in (from XEItem in XE.Elements(XName.Get("Goods")) select XEItem).Elements(XName.Get("Good")) select XEItem).ElementAtOrDefault(Index_1).Elements(XName.Get("Dreibein")) select XEItem).Elements(XName.Get("Vektor")) select XEItem).ElementAtOrDefault(2)), XName.Get("z")))), ".", Conversions.ToString(Dezimal), 1, -1, CompareMethod.Binary));
-			Temp.BinX = Conversions.ToDouble(Strings.Replace(((string) (global::Tracks.My.InternalXmlHelper.get_AttributeValue(((from XEItem in (from XEItem in (from XEItem in (from XEItem in XE.Elements(XName.Get("Goods")) select XEItem).Elements(XName.Get("Good")) select XEItem).ElementAtOrDefault(Index_1).Elements(XName.Get("Dreibein")) select XEItem).Elements(XName.Get("Vektor")) select XEItem).ElementAtOrDefault(3)), XName.Get("x")))), ".", Conversions.ToString(Dezimal), 1, -1, CompareMethod.Binary));
-			Temp.BinY = Conversions.ToDouble(Strings.Replace(((string) (global::Tracks.My.InternalXmlHelper.get_AttributeValue(((from XEItem in (from XEItem in (from XEItem in (from XEItem in XE.Elements(XName.Get("Goods")) select XEItem).Elements(XName.Get("Good")) select XEItem).ElementAtOrDefault(Index_1).Elements(XName.Get("Dreibein")) select XEItem).Elements(XName.Get("Vektor")) select XEItem).ElementAtOrDefault(3)), XName.Get("y")))), ".", Conversions.ToString(Dezimal), 1, -1, CompareMethod.Binary));
-			Temp.BinZ = Conversions.ToDouble(Strings.Replace(((string) (global::Tracks.My.InternalXmlHelper.get_AttributeValue(((from XEItem in (from XEItem in (from XEItem in (from XEItem in XE.Elements(XName.Get("Goods")) select XEItem).Elements(XName.Get("Good")) select XEItem).ElementAtOrDefault(Index_1).Elements(XName.Get("Dreibein")) select XEItem).Elements(XName.Get("Vektor")) select XEItem).ElementAtOrDefault(3)), XName.Get("z")))), ".", Conversions.ToString(Dezimal), 1, -1, CompareMethod.Binary));
-			return Temp;
+			Gueter.gsbname = global::Tracks.My.InternalXmlHelper.get_AttributeValue(XE.Elements(XName.Get("Goods")).Elements(XName.Get("Good")).ElementAtOrDefault(Index_1), XName.Get("gsbname"));
+			Gueter.PosX = Conversions.ToDouble(Strings.Replace(global::Tracks.My.InternalXmlHelper.get_AttributeValue(XE.Elements(XName.Get("Goods")).Elements(XName.Get("Good")).ElementAtOrDefault(Index_1).Elements(XName.Get("Dreibein")).Elements(XName.Get("Vektor")).ElementAtOrDefault(0), XName.Get("x")), ".", Conversions.ToString(Dezimal), 1, -1, CompareMethod.Binary));
+			Gueter.PosY = Conversions.ToDouble(Strings.Replace(global::Tracks.My.InternalXmlHelper.get_AttributeValue(XE.Elements(XName.Get("Goods")).Elements(XName.Get("Good")).ElementAtOrDefault(Index_1).Elements(XName.Get("Dreibein")).Elements(XName.Get("Vektor")).ElementAtOrDefault(0), XName.Get("y")), ".", Conversions.ToString(Dezimal), 1, -1, CompareMethod.Binary));
+			Gueter.PosZ = Conversions.ToDouble(Strings.Replace(global::Tracks.My.InternalXmlHelper.get_AttributeValue(XE.Elements(XName.Get("Goods")).Elements(XName.Get("Good")).ElementAtOrDefault(Index_1).Elements(XName.Get("Dreibein")).Elements(XName.Get("Vektor")).ElementAtOrDefault(0), XName.Get("z")), ".", Conversions.ToString(Dezimal), 1, -1, CompareMethod.Binary));
+			Gueter.DirX = Conversions.ToDouble(Strings.Replace(global::Tracks.My.InternalXmlHelper.get_AttributeValue(XE.Elements(XName.Get("Goods")).Elements(XName.Get("Good")).ElementAtOrDefault(Index_1).Elements(XName.Get("Dreibein")).Elements(XName.Get("Vektor")).ElementAtOrDefault(1), XName.Get("x")), ".", Conversions.ToString(Dezimal), 1, -1, CompareMethod.Binary));
+			Gueter.DirY = Conversions.ToDouble(Strings.Replace(global::Tracks.My.InternalXmlHelper.get_AttributeValue(XE.Elements(XName.Get("Goods")).Elements(XName.Get("Good")).ElementAtOrDefault(Index_1).Elements(XName.Get("Dreibein")).Elements(XName.Get("Vektor")).ElementAtOrDefault(1), XName.Get("y")), ".", Conversions.ToString(Dezimal), 1, -1, CompareMethod.Binary));
+			Gueter.DirZ = Conversions.ToDouble(Strings.Replace(global::Tracks.My.InternalXmlHelper.get_AttributeValue(XE.Elements(XName.Get("Goods")).Elements(XName.Get("Good")).ElementAtOrDefault(Index_1).Elements(XName.Get("Dreibein")).Elements(XName.Get("Vektor")).ElementAtOrDefault(1), XName.Get("z")), ".", Conversions.ToString(Dezimal), 1, -1, CompareMethod.Binary));
+			Gueter.NorX = Conversions.ToDouble(Strings.Replace(global::Tracks.My.InternalXmlHelper.get_AttributeValue(XE.Elements(XName.Get("Goods")).Elements(XName.Get("Good")).ElementAtOrDefault(Index_1).Elements(XName.Get("Dreibein")).Elements(XName.Get("Vektor")).ElementAtOrDefault(2), XName.Get("x")), ".", Conversions.ToString(Dezimal), 1, -1, CompareMethod.Binary));
+			Gueter.NorY = Conversions.ToDouble(Strings.Replace(global::Tracks.My.InternalXmlHelper.get_AttributeValue(XE.Elements(XName.Get("Goods")).Elements(XName.Get("Good")).ElementAtOrDefault(Index_1).Elements(XName.Get("Dreibein")).Elements(XName.Get("Vektor")).ElementAtOrDefault(2), XName.Get("y")), ".", Conversions.ToString(Dezimal), 1, -1, CompareMethod.Binary));
+			Gueter.NorZ = Conversions.ToDouble(Strings.Replace(global::Tracks.My.InternalXmlHelper.get_AttributeValue(XE.Elements(XName.Get("Goods")).Elements(XName.Get("Good")).ElementAtOrDefault(Index_1).Elements(XName.Get("Dreibein")).Elements(XName.Get("Vektor")).ElementAtOrDefault(2), XName.Get("z")), ".", Conversions.ToString(Dezimal), 1, -1, CompareMethod.Binary));
+			Gueter.BinX = Conversions.ToDouble(Strings.Replace(global::Tracks.My.InternalXmlHelper.get_AttributeValue(XE.Elements(XName.Get("Goods")).Elements(XName.Get("Good")).ElementAtOrDefault(Index_1).Elements(XName.Get("Dreibein")).Elements(XName.Get("Vektor")).ElementAtOrDefault(3), XName.Get("x")), ".", Conversions.ToString(Dezimal), 1, -1, CompareMethod.Binary));
+			Gueter.BinY = Conversions.ToDouble(Strings.Replace(global::Tracks.My.InternalXmlHelper.get_AttributeValue(XE.Elements(XName.Get("Goods")).Elements(XName.Get("Good")).ElementAtOrDefault(Index_1).Elements(XName.Get("Dreibein")).Elements(XName.Get("Vektor")).ElementAtOrDefault(3), XName.Get("y")), ".", Conversions.ToString(Dezimal), 1, -1, CompareMethod.Binary));
+			Gueter.BinZ = Conversions.ToDouble(Strings.Replace(global::Tracks.My.InternalXmlHelper.get_AttributeValue(XE.Elements(XName.Get("Goods")).Elements(XName.Get("Good")).ElementAtOrDefault(Index_1).Elements(XName.Get("Dreibein")).Elements(XName.Get("Vektor")).ElementAtOrDefault(3), XName.Get("z")), ".", Conversions.ToString(Dezimal), 1, -1, CompareMethod.Binary));
+			return Gueter;
 		}
 
 
