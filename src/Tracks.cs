@@ -53,7 +53,7 @@ namespace Tracks
             S_SQL = new SQLiteCommand();
 
 
-            S_SQlite.ConnectionString = System.Convert.ToString("Data Source=" + _EEPpfad + @"\categories\Models.db;useutf16encoding = True");
+            S_SQlite.ConnectionString = "Data Source=" + _EEPpfad + @"\categories\Models.db;useutf16encoding = True";
 
             S_SQlite.Open();
 
@@ -77,12 +77,10 @@ namespace Tracks
          */
         public object FarbWerteErmitteln(int[] _AktuelleWerte, int[] _UrsprungsWerte, int[] _GrenzWerte)
         {
-            int[] _FarbWerten;
-            int[] argSourceArray = new int[3];
-            argSourceArray[0] = _AktuelleWerte[0];
-            argSourceArray[1] = _AktuelleWerte[1];
-            argSourceArray[2] = _AktuelleWerte[2];
-            _FarbWerten = argSourceArray;
+            int[] _FarbWerten = new int[3];
+            _FarbWerten[0] = _AktuelleWerte[0];
+            _FarbWerten[1] = _AktuelleWerte[1];
+            _FarbWerten[2] = _AktuelleWerte[2];
             if (_AktuelleWerte[2] == _GrenzWerte[2])
             {
                 checked { _FarbWerten[1] += 1; }
