@@ -17,7 +17,6 @@ namespace Tracks
 	        XElement tmp_Kamera;
 	        int tmp_Count = -1;
 		    try {
-tmp_Daten_3DKamera = new Daten_3DKamera();
 tmp_Daten_3DKamera =(Daten_3DKamera)NewLateBinding.LateIndexGet(_Liste, new object[] { _Index }, null);
 tmp_Count = _XE.Elements("Kamera3D").Elements("Kammera").Count();
 tmp_Kamera = _XE.Elements("Kamera3D").ElementAtOrDefault(0);
@@ -80,7 +79,7 @@ tmp_XE.Add(new XAttribute("y", tmp_Daten_3DKamera.Dir_y));
 tmp_XE.Add(new XAttribute("z", tmp_Daten_3DKamera.Dir_z));
 			_Result = true; //Erfolgreich
 			} catch (Exception e){
-				var LocalException = e; _Result = false; //Fehlgeschlagen
+				_Result = false; //Fehlgeschlagen
 				_XE.Elements("Kamera3D").ElementAtOrDefault(0)?.Elements("Kammera").ElementAtOrDefault(tmp_Count)?.Remove();
 			}
 		    return _Result;
@@ -96,7 +95,7 @@ tmp_Kam = _XE.Elements("Kamera3D").Elements("Kammera").ElementAtOrDefault(_Index
 tmp_Kam.Remove();
 			_Result = true; //Erfolgreich
 			} catch (Exception e){
-				var LocalException = e; _Result = false; //Fehlgeschlagen
+				_Result = false; //Fehlgeschlagen
 
 			}
 		    return _Result;

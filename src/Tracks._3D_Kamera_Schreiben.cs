@@ -13,11 +13,9 @@ public partial class Tracks
         bool result = false;
         char _DS = string.Format("{0:0.0}", 0)[1];
         Daten_3DKamera _D3K;
-        Exception ex;
 
         try
         {
-            _D3K = new Daten_3DKamera();
             _D3K = (Daten_3DKamera)NewLateBinding.LateIndexGet(_Liste, new object[] { _Index }, null);
 
             My.InternalXmlHelper.set_AttributeValue(
@@ -194,10 +192,9 @@ public partial class Tracks
                 Strings.Replace(Conversions.ToString(_D3K.Dir_z), Conversions.ToString(_DS), ".", 1, -1, CompareMethod.Binary));
             result = true;
         }
-        catch (Exception ex2)
+        catch (Exception ex)
         {
-            ProjectData.SetProjectError(ex2);
-            ex = ex2;
+            ProjectData.SetProjectError(ex);
             result = false;
             ProjectData.ClearProjectError();
         }
