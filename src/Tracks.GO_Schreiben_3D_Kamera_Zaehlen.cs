@@ -22,17 +22,17 @@ namespace Tracks {
             }
             // an dieser Stelle brauchen wir eine Unterscheidung wegen dem Gleissystem
             System.Xml.Linq.XElement GSB = XE.Elements("Gebaeudesammlung").ElementAtOrDefault(Gleissystem);
-            int e = GSB.Elements("Immobile").Count();
+            int ImmoIndex = GSB.Elements("Immobile").Count();
             System.Xml.Linq.XAttribute IdAttribut = GSB.Attribute("GebaudesammlungID");
-            string a = (IdAttribut == null) ? "" : IdAttribut.Value;
-            if (string.IsNullOrEmpty(a)) {
+            string ID = (IdAttribut == null) ? "" : IdAttribut.Value;
+            if (string.IsNullOrEmpty(ID)) {
                 // die Gebäudesammlung hat noch keine ID
                 GSB.Add(new System.Xml.Linq.XAttribute("GebaudesammlungID", Wert(Liste, "GebaudesammlungID")));
             }
             // erzeuge Immobile
             GSB.Add(new System.Xml.Linq.XElement("Immobile"));
             // IMMOBILIE
-            System.Xml.Linq.XElement IMMO = GSB.Elements("Immobile").ElementAtOrDefault(e);
+            System.Xml.Linq.XElement IMMO = GSB.Elements("Immobile").ElementAtOrDefault(ImmoIndex);
             IMMO.Add(new System.Xml.Linq.XAttribute("gsbname", Wert(Liste, "gsbname")));
             IMMO.Add(new System.Xml.Linq.XAttribute("Smoke", Wert(Liste, "smoke")));
             IMMO.Add(new System.Xml.Linq.XAttribute("Fire", Wert(Liste, "fire")));
@@ -58,11 +58,11 @@ namespace Tracks {
                 int Ende0 = (teilz - 1);
                 for (w0 = 0; (w0 <= Ende0); w0++) {
                     System.Xml.Linq.XElement BWT = IMMO.Elements("BeweglichesTeil").ElementAtOrDefault(w0);
-                    object I_j = Wert(Liste, "beweglichesTeil", w0);
-                    BWT.Add(new System.Xml.Linq.XAttribute("Parameter", Wert(I_j, "parameter")));
-                    BWT.Add(new System.Xml.Linq.XAttribute("Settings", Wert(I_j, "Settings")));
-                    BWT.Add(new System.Xml.Linq.XAttribute("count", Wert(I_j, "count")));
-                    BWT.Add(new System.Xml.Linq.XAttribute("teilid", Wert(I_j, "teilid")));
+                    object Teil = Wert(Liste, "beweglichesTeil", w0);
+                    BWT.Add(new System.Xml.Linq.XAttribute("Parameter", Wert(Teil, "parameter")));
+                    BWT.Add(new System.Xml.Linq.XAttribute("Settings", Wert(Teil, "Settings")));
+                    BWT.Add(new System.Xml.Linq.XAttribute("count", Wert(Teil, "count")));
+                    BWT.Add(new System.Xml.Linq.XAttribute("teilid", Wert(Teil, "teilid")));
                 }
             }
             // DREIBEIN
@@ -95,32 +95,32 @@ namespace Tracks {
                 // erste Achse
                 MODELL.Add(new System.Xml.Linq.XElement("Achse"));
                 System.Xml.Linq.XElement ACHSE = MODELL.Elements("Achse").ElementAtOrDefault(0);
-                object _k = Wert(Liste, "Modell", 0);
-                ACHSE.Add(new System.Xml.Linq.XAttribute("Parameter", Wert(_k, "parameter")));
-                ACHSE.Add(new System.Xml.Linq.XAttribute("Velocity", Wert(_k, "Velocity")));
+                object AchsDaten1 = Wert(Liste, "Modell", 0);
+                ACHSE.Add(new System.Xml.Linq.XAttribute("Parameter", Wert(AchsDaten1, "parameter")));
+                ACHSE.Add(new System.Xml.Linq.XAttribute("Velocity", Wert(AchsDaten1, "Velocity")));
                 // zweite Achse
                 ACHSE.Add(new System.Xml.Linq.XElement("Achse"));
                 ACHSE = ACHSE.Elements("Achse").ElementAtOrDefault(0);
-                object _n = Wert(Liste, "Modell", 1);
-                ACHSE.Add(new System.Xml.Linq.XAttribute("Parameter", Wert(_n, "parameter")));
-                ACHSE.Add(new System.Xml.Linq.XAttribute("Velocity", Wert(_n, "Velocity")));
+                object AchsDaten2 = Wert(Liste, "Modell", 1);
+                ACHSE.Add(new System.Xml.Linq.XAttribute("Parameter", Wert(AchsDaten2, "parameter")));
+                ACHSE.Add(new System.Xml.Linq.XAttribute("Velocity", Wert(AchsDaten2, "Velocity")));
             }
             else {
                 // normale Immobilien
-                int a0 = Conversions.ToInteger(Wert(Wert(Liste, "BeweglichesTeil"), "count"));
+                int AnzahlAchsen = Conversions.ToInteger(Wert(Wert(Liste, "BeweglichesTeil"), "count"));
                 int x = 0;
-                int Ende1 = (a0 - 1);
+                int Ende1 = (AnzahlAchsen - 1);
                 for (x = 0; (x <= Ende1); x++) {
                     MODELL.Add(new System.Xml.Linq.XElement("Achse"));
                 }
-                if ((a0 > 0)) {
+                if ((AnzahlAchsen > 0)) {
                     int y = 0;
-                    int Ende2 = (a0 - 1);
+                    int Ende2 = (AnzahlAchsen - 1);
                     for (y = 0; (y <= Ende2); y++) {
                         System.Xml.Linq.XElement ACHSE = MODELL.Elements("Achse").ElementAtOrDefault(y);
-                        object _l = Wert(Liste, "Modell", y);
-                        ACHSE.Add(new System.Xml.Linq.XAttribute("Parameter", Wert(_l, "parameter")));
-                        ACHSE.Add(new System.Xml.Linq.XAttribute("Velocity", Wert(_l, "Velocity")));
+                        object AchsDaten = Wert(Liste, "Modell", y);
+                        ACHSE.Add(new System.Xml.Linq.XAttribute("Parameter", Wert(AchsDaten, "parameter")));
+                        ACHSE.Add(new System.Xml.Linq.XAttribute("Velocity", Wert(AchsDaten, "Velocity")));
                     }
                 }
             }
