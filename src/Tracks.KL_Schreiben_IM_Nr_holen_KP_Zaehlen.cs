@@ -10,52 +10,52 @@ namespace Tracks {
 
             XElement el;
 
-            int CVZ = XE.Elements("Kollektor").Count();
+            int KollektorIndex = XE.Elements("Kollektor").Count();
 
             el = XE;
             el.Add(new XElement("Kollektor"));
 
             //Kollektor
-            el = XE.Elements("Kollektor").ElementAtOrDefault(CVZ);
+            el = XE.Elements("Kollektor").ElementAtOrDefault(KollektorIndex);
             el.Add(new XAttribute("id", ((dynamic)Liste).ID));
             
             // Dreibein
-            el = XE.Elements("Kollektor").ElementAtOrDefault(CVZ);
+            el = XE.Elements("Kollektor").ElementAtOrDefault(KollektorIndex);
             el.Add(new XElement("Dreibein"));
             
             // Vektoren
-            el = XE.Elements("Kollektor").ElementAtOrDefault(CVZ).Elements("Dreibein").ElementAtOrDefault(0);
+            el = XE.Elements("Kollektor").ElementAtOrDefault(KollektorIndex).Elements("Dreibein").ElementAtOrDefault(0);
             el.Add(new XElement("Vektor", "Pos"));
             el.Add(new XElement("Vektor", "Dir"));
             el.Add(new XElement("Vektor", "Nor"));
             el.Add(new XElement("Vektor", "Bin"));
 
             // Vektorposition Position
-            el = XE.Elements("Kollektor").ElementAtOrDefault(CVZ).Elements("Dreibein").ElementAtOrDefault(0).Elements("Vektor").ElementAtOrDefault(0);
+            el = XE.Elements("Kollektor").ElementAtOrDefault(KollektorIndex).Elements("Dreibein").ElementAtOrDefault(0).Elements("Vektor").ElementAtOrDefault(0);
             el.Add(new XAttribute("x", ((dynamic)Liste).PosX + OX));
             el.Add(new XAttribute("y", ((dynamic)Liste).PosY + OY));
             el.Add(new XAttribute("z", ((dynamic)Liste).PosZ));
 
             // Vektorposition Richtung
-            el = XE.Elements("Kollektor").ElementAtOrDefault(CVZ).Elements("Dreibein").ElementAtOrDefault(0).Elements("Vektor").ElementAtOrDefault(1);
+            el = XE.Elements("Kollektor").ElementAtOrDefault(KollektorIndex).Elements("Dreibein").ElementAtOrDefault(0).Elements("Vektor").ElementAtOrDefault(1);
             el.Add(new XAttribute("x", ((dynamic)Liste).DirX));
             el.Add(new XAttribute("y", ((dynamic)Liste).DirY));
             el.Add(new XAttribute("z", ((dynamic)Liste).DirZ));
 
             // Vektorposition Normale
-            el = XE.Elements("Kollektor").ElementAtOrDefault(CVZ).Elements("Dreibein").ElementAtOrDefault(0).Elements("Vektor").ElementAtOrDefault(2);
+            el = XE.Elements("Kollektor").ElementAtOrDefault(KollektorIndex).Elements("Dreibein").ElementAtOrDefault(0).Elements("Vektor").ElementAtOrDefault(2);
             el.Add(new XAttribute("x", ((dynamic)Liste).NorX));
             el.Add(new XAttribute("y", ((dynamic)Liste).NorY));
             el.Add(new XAttribute("z", ((dynamic)Liste).NorZ));
 
             // Vektorposition Binormale
-            el = XE.Elements("Kollektor").ElementAtOrDefault(CVZ).Elements("Dreibein").ElementAtOrDefault(0).Elements("Vektor").ElementAtOrDefault(3);
+            el = XE.Elements("Kollektor").ElementAtOrDefault(KollektorIndex).Elements("Dreibein").ElementAtOrDefault(0).Elements("Vektor").ElementAtOrDefault(3);
             el.Add(new XAttribute("x", ((dynamic)Liste).BinX));
             el.Add(new XAttribute("y", ((dynamic)Liste).BinY));
             el.Add(new XAttribute("z", ((dynamic)Liste).BinZ));
 
             // Gleise
-            el = XE.Elements("Kollektor").ElementAtOrDefault(CVZ);
+            el = XE.Elements("Kollektor").ElementAtOrDefault(KollektorIndex);
 
             int GleisCounter = Conversions.ToInteger(((dynamic)Liste).Gleis.Count);
             int i;
@@ -72,7 +72,7 @@ namespace Tracks {
             while (i <= GleisCounter - 1) {
                 Ziel = ((dynamic)Liste).Gleis[i];
 
-                el = XE.Elements("Kollektor").ElementAtOrDefault(CVZ).Elements("Gleis").ElementAtOrDefault(i);
+                el = XE.Elements("Kollektor").ElementAtOrDefault(KollektorIndex).Elements("Gleis").ElementAtOrDefault(i);
                 el.Add(new XAttribute("gleisID", Ziel.gleisID));
                 el.Add(new XAttribute("gleissystemID", Ziel.gleissystemID));
 
