@@ -18,59 +18,56 @@ namespace Tracks
         {
             XAttribute Attrib;
             string cName;
-            int AnzahlTTItems;
             var RetTT = new Daten_TimeTable();
-
-            AnzahlTTItems = Conversions.ToInteger(_XE.Elements("TimeTable").Attributes("TimeTableItems").Select(x => x.Value).FirstOrDefault());
 
             cName = "VehicleId_" + Conversions.ToString(_Item);
             Attrib = _XE.Elements("TimeTable").ElementAtOrDefault(0).Attribute(cName);
-            RetTT.VehicleID = Conversions.ToInteger(Attrib.Value.ToString());
+            RetTT.VehicleID = Conversions.ToInteger(Attrib.Value);
             cName = "TableId_" + Conversions.ToString(_Item);
             Attrib = _XE.Elements("TimeTable").ElementAtOrDefault(0).Attribute(cName);
-            RetTT.TableID = Conversions.ToInteger(Attrib.Value.ToString());
+            RetTT.TableID = Conversions.ToInteger(Attrib.Value);
             cName = "TTName_" + Conversions.ToString(_Item);
             Attrib = _XE.Elements("TimeTable").ElementAtOrDefault(0).Attribute(cName);
-            RetTT.TTName = Attrib.Value.ToString();
+            RetTT.TTName = Attrib.Value;
 
             cName = "TTId_" + Conversions.ToString(_Item);
             Attrib = _XE.Elements("TimeTable").ElementAtOrDefault(0).Attribute(cName);
-            RetTT.TTId = Conversions.ToInteger(Attrib.Value.ToString());
+            RetTT.TTId = Conversions.ToInteger(Attrib.Value);
             cName = "TTName_" + Conversions.ToString(_Item);
             Attrib = _XE.Elements("TimeTable").ElementAtOrDefault(0).Attribute(cName);
-            RetTT.TTName = Attrib.Value.ToString();
+            RetTT.TTName = Attrib.Value;
 
             cName = "TTCount_" + Conversions.ToString(_Item);
             Attrib = _XE.Elements("TimeTable").ElementAtOrDefault(0).Attribute(cName);
-            int TTDetails = Conversions.ToInteger(Attrib.Value.ToString());
-            int toEnd = TTDetails - 1;
+            int AnzahlDetails = Conversions.ToInteger(Attrib.Value);
+            int toEnd = AnzahlDetails - 1;
             for (int c = 0; c <= toEnd; c++)
             {
                 var DetailsItem = new Daten_TT_Details();                         // Jeder Detail Eintrag
                 cName = "TTTime_" + Conversions.ToString(_Item) + "_" + Conversions.ToString(c);
                 Attrib = _XE.Elements("TimeTable").ElementAtOrDefault(0).Attribute(cName);
-                DetailsItem.Time = Conversions.ToInteger(Attrib.Value.ToString());
+                DetailsItem.Time = Conversions.ToInteger(Attrib.Value);
                 cName = "TTSignal_" + Conversions.ToString(_Item) + "_" + Conversions.ToString(c);
                 Attrib = _XE.Elements("TimeTable").ElementAtOrDefault(0).Attribute(cName);
-                DetailsItem.Signal = Conversions.ToInteger(Attrib.Value.ToString());
+                DetailsItem.Signal = Conversions.ToInteger(Attrib.Value);
                 cName = "TTEffect_" + Conversions.ToString(_Item) + "_" + Conversions.ToString(c);
                 Attrib = _XE.Elements("TimeTable").ElementAtOrDefault(0).Attribute(cName);
-                DetailsItem.Effect = Conversions.ToInteger(Attrib.Value.ToString());
+                DetailsItem.Effect = Conversions.ToInteger(Attrib.Value);
                 cName = "TTRoute_" + Conversions.ToString(_Item) + "_" + Conversions.ToString(c);
                 Attrib = _XE.Elements("TimeTable").ElementAtOrDefault(0).Attribute(cName);
-                DetailsItem.Route = Conversions.ToInteger(Attrib.Value.ToString());
+                DetailsItem.Route = Conversions.ToInteger(Attrib.Value);
 
                 // Ermitteln der Werte zuf Position im TimeTable Fenster
-                float myhr = (float)Conversion.Fix(DetailsItem.Time / 3600.0);
-                float mymin = (float)(DetailsItem.Time - (myhr * 3600));
-                float min = (float)Conversion.Fix(mymin / 60f);
-                float sec = (float)(DetailsItem.Time - (myhr * 3600) - (min * 60));
-                DetailsItem.Stunde = (int)System.Math.Round(myhr); // als int
-                DetailsItem.Minute = (int)System.Math.Round(min);  // als int
-                DetailsItem.Sekunde = (int)System.Math.Round(sec); // als int
+                float Stunden = (float)Conversion.Fix(DetailsItem.Time / 3600.0);
+                float RestSekunden = DetailsItem.Time - (Stunden * 3600);
+                float Minuten = (float)Conversion.Fix(RestSekunden / 60f);
+                float Sekunden = DetailsItem.Time - (Stunden * 3600) - (Minuten * 60);
+                DetailsItem.Stunde = (int)System.Math.Round(Stunden); // als int
+                DetailsItem.Minute = (int)System.Math.Round(Minuten);  // als int
+                DetailsItem.Sekunde = (int)System.Math.Round(Sekunden); // als int
 
-                DetailsItem.PosX = (int)System.Math.Round((myhr * 60) + 60);
-                DetailsItem.PosY = (int)System.Math.Round((min * 60) + 60 + sec);
+                DetailsItem.PosX = (int)System.Math.Round((Stunden * 60) + 60);
+                DetailsItem.PosY = (int)System.Math.Round((Minuten * 60) + 60 + Sekunden);
                 // Ermitteln der Farw anhand Anzahl der Time-Item's
                 object R = FarbeFestlegen(255,20,50,Rot,Gruen,Blau);
                 Rot = Conversions.ToInteger(NewLateBinding.LateIndexGet(R, new object[] { 0 }, null));
