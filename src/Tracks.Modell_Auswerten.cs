@@ -73,30 +73,29 @@ namespace Tracks
                                                 
                     }
                     //Modell auswerten
-                    bool bKabine = Convert.ToBoolean(Woher.GetType().InvokeMember("IsCabin", System.Reflection.BindingFlags.InvokeMethod, null, Woher, null));
-                    Modell.isCabin = bKabine;
+                    Modell.isCabin = Convert.ToBoolean(Woher.GetType().InvokeMember("IsCabin", System.Reflection.BindingFlags.InvokeMethod, null, Woher, null));
                     Modell.isSmoke = Convert.ToBoolean(Woher.GetType().InvokeMember("IsSmoke", System.Reflection.BindingFlags.InvokeMethod, null, Woher, null));
                     Modell.isDust = Convert.ToBoolean(Woher.GetType().InvokeMember("IsDust", System.Reflection.BindingFlags.InvokeMethod, null, Woher, null));
                     Modell.isFire = Convert.ToBoolean(Woher.GetType().InvokeMember("IsFire", System.Reflection.BindingFlags.InvokeMethod, null, Woher, null));
                     Modell.isLight = Convert.ToBoolean(Woher.GetType().InvokeMember("IsImmoLight", System.Reflection.BindingFlags.InvokeMethod, null, Woher, null));
-                    bool isLF = false;
-                    bool isNHT = false;
-                    object[] LadeParameter = new object[] { isLF, isNHT };
+                    bool isBeladbar = false;
+                    bool isBefahrbar = false;
+                    object[] LadeParameter = new object[] { isBeladbar, isBefahrbar };
                     bFehler = Convert.ToBoolean(Aufruf_MitRef(Woher, "IsVehicleLoad", LadeParameter));
-                    isLF = Convert.ToBoolean(LadeParameter[0]);
-                    isNHT = Convert.ToBoolean(LadeParameter[1]);
+                    isBeladbar = Convert.ToBoolean(LadeParameter[0]);
+                    isBefahrbar = Convert.ToBoolean(LadeParameter[1]);
                     
-                    Modell.isBeladbar = isLF;
-                    Modell.isBefahrbar = isNHT;
-                    bool isDirtAble = false;
-                    bool isWasserAble = false;
-                    object[] WindParameter = new object[] { isWasserAble, isDirtAble };
+                    Modell.isBeladbar = isBeladbar;
+                    Modell.isBefahrbar = isBefahrbar;
+                    bool isZugeinfluss = false;
+                    bool isWindeinfluss = false;
+                    object[] WindParameter = new object[] { isWindeinfluss, isZugeinfluss };
                     bFehler = Convert.ToBoolean(Aufruf_MitRef(Woher, "IsWind", WindParameter));
-                    isWasserAble = Convert.ToBoolean(WindParameter[0]);
-                    isDirtAble = Convert.ToBoolean(WindParameter[1]);
+                    isWindeinfluss = Convert.ToBoolean(WindParameter[0]);
+                    isZugeinfluss = Convert.ToBoolean(WindParameter[1]);
                     
-                    Modell.isWindeinfluss = isWasserAble;
-                    Modell.isZugeinfluss = isDirtAble;
+                    Modell.isWindeinfluss = isWindeinfluss;
+                    Modell.isZugeinfluss = isZugeinfluss;
                     int LodA, LodB, LodC, LodD, LodE, LodF;
                     LodA = 0; LodB = 0; LodC = 0; LodD = 0; LodE = 0; LodF = 0;
                     object[] LodParameter = new object[] { LodA, LodB, LodC, LodD, LodE, LodF };
@@ -151,19 +150,19 @@ namespace Tracks
                     Modell.UserTexture.Add(isUserTex2);
                     Modell.UserTexture.Add(isUserTex3);
 
-                    bool isAxisSnd, isEngineSnd, isInteriorSnd, isWaterSnd;
-                    isAxisSnd = false; isEngineSnd = false; isInteriorSnd = false; isWaterSnd = false;
-                    object[] SoundParameter = new object[] { isAxisSnd, isEngineSnd, isInteriorSnd, isWaterSnd };
+                    bool isAxisSnd, isVehicleSnd, isDebrisSnd, isWaterSnd;
+                    isAxisSnd = false; isVehicleSnd = false; isDebrisSnd = false; isWaterSnd = false;
+                    object[] SoundParameter = new object[] { isAxisSnd, isVehicleSnd, isDebrisSnd, isWaterSnd };
                     bFehler = Convert.ToBoolean(Aufruf_MitRef(Woher, "IsSound", SoundParameter));
                     isAxisSnd = Convert.ToBoolean(SoundParameter[0]);
-                    isEngineSnd = Convert.ToBoolean(SoundParameter[1]);
-                    isInteriorSnd = Convert.ToBoolean(SoundParameter[2]);
+                    isVehicleSnd = Convert.ToBoolean(SoundParameter[1]);
+                    isDebrisSnd = Convert.ToBoolean(SoundParameter[2]);
                     isWaterSnd = Convert.ToBoolean(SoundParameter[3]);
                     
                     Daten_Sound Sound = new Daten_Sound();
                     Sound.AxisSnd = isAxisSnd;
-                    Sound.VehicleSnd = isEngineSnd;
-                    Sound.DebrisSnd = isInteriorSnd;
+                    Sound.VehicleSnd = isVehicleSnd;
+                    Sound.DebrisSnd = isDebrisSnd;
                     Sound.WaterSnd = isWaterSnd;
                     Modell.Sound.Add(Sound);
                     //Leistung 
@@ -258,20 +257,20 @@ namespace Tracks
                         string Vorgabe = null;
                         Laenge = GetPrivateProfileString(ref Sektion, ref Schluessel, ref Vorgabe, ref buffer, buffer.Length, ref ini);
 
-                        string Filename = Microsoft.VisualBasic.Strings.Left(buffer, Laenge);
-                        if (Filename == "Ampel 3 (mehrbegriffig)" || Filename == "Ampel 4 (mehrbegriffig)")
+                        string Name = Microsoft.VisualBasic.Strings.Left(buffer, Laenge);
+                        if (Name == "Ampel 3 (mehrbegriffig)" || Name == "Ampel 4 (mehrbegriffig)")
                         {
                             ExtraAchse = new Daten_Achsen(); ExtraAchse.AchsenName = "Fahrt"; ExtraAchse.AchsenNummer = 1; Modell.Achsen.Add(ExtraAchse);
                             ExtraAchse = new Daten_Achsen(); ExtraAchse.AchsenName = "Halt"; ExtraAchse.AchsenNummer = 2; Modell.Achsen.Add(ExtraAchse);
                             ExtraAchse = new Daten_Achsen(); ExtraAchse.AchsenName = "Halt"; ExtraAchse.AchsenNummer = 3; Modell.Achsen.Add(ExtraAchse);
                             ExtraAchse = new Daten_Achsen(); ExtraAchse.AchsenName = "Max. Geschwingigkeit 50 km/h"; ExtraAchse.AchsenNummer = 4; Modell.Achsen.Add(ExtraAchse);
                         }
-                        if (Filename == "Tools_LW1_Gleisssignal" || Filename == "Tools_LW1_Schalter" || Filename == "Tools_LW1_Stabsignal" || Filename == "Tools_LW1_Stabsignal_bl_ws")
+                        if (Name == "Tools_LW1_Gleisssignal" || Name == "Tools_LW1_Schalter" || Name == "Tools_LW1_Stabsignal" || Name == "Tools_LW1_Stabsignal_bl_ws")
                         {
                             ExtraAchse = new Daten_Achsen(); ExtraAchse.AchsenName = "Halt"; ExtraAchse.AchsenNummer = 1; Modell.Achsen.Add(ExtraAchse);
                             ExtraAchse = new Daten_Achsen(); ExtraAchse.AchsenName = "Fahrt"; ExtraAchse.AchsenNummer = 2; Modell.Achsen.Add(ExtraAchse);
                         }
-                        if (Filename == "Tools_LW1_Stabanzeige")
+                        if (Name == "Tools_LW1_Stabanzeige")
                         {
                             ExtraAchse = new Daten_Achsen(); ExtraAchse.AchsenName = "Fahrt 1"; ExtraAchse.AchsenNummer = 1; Modell.Achsen.Add(ExtraAchse);
                             ExtraAchse = new Daten_Achsen(); ExtraAchse.AchsenName = "Fahrt 2"; ExtraAchse.AchsenNummer = 2; Modell.Achsen.Add(ExtraAchse);
@@ -283,18 +282,18 @@ namespace Tracks
                         //Alle EEP Daten suchen 
                         for (int i = 0; i <= 100; i++)
                         {                            
-                            string fld, Filename1;                            
+                            string Nr, FnSchluessel;                            
                              Achse = new Daten_Achsen();
-                            fld = Microsoft.VisualBasic.Strings.Format(i, "00");
-                            Filename1 = "Pos" + fld + "_Fn_Name_GER" ;
+                            Nr = Microsoft.VisualBasic.Strings.Format(i, "00");
+                            FnSchluessel = "Pos" + Nr + "_Fn_Name_GER" ;
                             Sektion = "Model_SignalFunc";
                             Vorgabe = null;
-                            Laenge = GetPrivateProfileString(ref Sektion, ref Filename1, ref Vorgabe, ref buffer, buffer.Length, ref ini);
-                            Filename = Microsoft.VisualBasic.Strings.Left(buffer, Laenge);
+                            Laenge = GetPrivateProfileString(ref Sektion, ref FnSchluessel, ref Vorgabe, ref buffer, buffer.Length, ref ini);
+                            Name = Microsoft.VisualBasic.Strings.Left(buffer, Laenge);
 
-                            if (Filename != "") 
+                            if (Name != "") 
                             {
-                                Achse.AchsenName = Filename;
+                                Achse.AchsenName = Name;
                                 Achse.AchsenNummer = axisIDX;
                                 axisIDX = checked(axisIDX + 1);
                                 Modell.Achsen.Add(Achse);
@@ -357,10 +356,10 @@ namespace Tracks
                                     AxisNameInfoArray = Convert.ToString(NamensParameter[1]);
                                     AxisMin = Convert.ToSingle(NamensParameter[2]);
                                     AxisMax = Convert.ToSingle(NamensParameter[3]);
-                                    bool isOne = false;
+                                    bool sinnvoll = false;
                                     if (!AxisNameInfoArray.StartsWith("\0", StringComparison.Ordinal) & !AxisNameInfoArray.StartsWith("_", StringComparison.Ordinal) & !AxisNameInfoArray.StartsWith("Basis", StringComparison.Ordinal))
-                                        isOne = true      ;                              
-                                    if (isOne){
+                                        sinnvoll = true      ;                              
+                                    if (sinnvoll){
                                         
                                         //diese Schlaufe filtert alle sinnvollen Achsen und sortiert Sie aus
                                         AxisNameInfoArray = AxisNameInfoArray.Replace("\0#", "");
@@ -370,14 +369,14 @@ namespace Tracks
                                         string buffer = "";
                                         for (int j=1;j<=len;j++)
                                         {
-                                            string mystr = Strings.Mid(AxisNameInfoArray, j, 1);
-                                            int mystr1 = Strings.Asc(mystr);
-                                            if (mystr1 == 0)
+                                            string Zeichen = Strings.Mid(AxisNameInfoArray, j, 1);
+                                            int Zeichencode = Strings.Asc(Zeichen);
+                                            if (Zeichencode == 0)
                                             {
                                                 break ;
                                             }
 
-                                            buffer = buffer + mystr;                                            
+                                            buffer = buffer + Zeichen;                                            
                                         }
                                         Axis.AchsenName = buffer;
  
@@ -385,15 +384,14 @@ namespace Tracks
 
                                         Axis.fMax = AxisMax;
                                         Axis.FMin = AxisMin;
-                                        bool ok2 = false;
+                                        bool vorhanden = false;
                                                                                     
                                         for (int k = 0; k <= Modell.Achsen.Count - 1;k++)
                                         {
-                                            string MyBuffer = Modell.Achsen[k].AchsenName;
-                                            if (MyBuffer == buffer)
-                                                ok2 = true;
+                                            if (Modell.Achsen[k].AchsenName == buffer)
+                                                vorhanden = true;
                                         }
-                                        if (!ok2)
+                                        if (!vorhanden)
                                             Modell.Achsen.Add(Axis);                                                                            
 
                                     }
