@@ -48,8 +48,7 @@ public partial class Tracks
 		Data.Count = Conversions.ToInteger(_XE.Elements("Gleissystem").ElementAtOrDefault(_GleisSystem).Elements("Gleis").ElementAtOrDefault(_Index).Elements("Meldung").ElementAtOrDefault(_SG_Index).Elements("Signal").AttributeValue("Count"));
 		
 		
-		int loopTo = Data.Count;
-		for (int i = 1; i <= loopTo; i++)
+		for (int i = 1; i <= Data.Count; i++)
 		{
 			var s = "Fn" + Strings.Format(i, "00");
 			Data.Fn.Add(_XE.Elements("Gleissystem").ElementAtOrDefault(_GleisSystem)
@@ -64,7 +63,7 @@ public partial class Tracks
 		
 		if (SignalRouteCount > 0)
 		{
-			for (int i = 0, loopTo1 = checked(SignalRouteCount - 1); i <= loopTo1; i++)
+			for (int i = 0; i <= SignalRouteCount - 1; i++)
 			{
 				var _Data_SG_Route = new Daten_SG_Routen();
 
@@ -74,57 +73,57 @@ public partial class Tracks
 				_Data_SG_Route.Color = Conversions.ToSingle(_XE.Elements("Gleissystem").ElementAtOrDefault(_GleisSystem).Elements("Gleis").ElementAtOrDefault(_Index).Elements("Meldung").ElementAtOrDefault(_SG_Index).Elements("Route").ElementAtOrDefault(i).AttributeValue("Color"));
 
 				// count Tracks
-				int tracksCnt = Conversions.ToInteger(_XE.Elements("Gleissystem").ElementAtOrDefault(_GleisSystem).Elements("Gleis").ElementAtOrDefault(_Index).Elements("Meldung").ElementAtOrDefault(_SG_Index).Elements("Route").ElementAtOrDefault(i).Elements("Tracks").Elements("Table").AttributeValue("Count"));
-				for (int j = 0, loopTo3 = (tracksCnt - 1); j <= loopTo3; j++)
+				int Anzahl = Conversions.ToInteger(_XE.Elements("Gleissystem").ElementAtOrDefault(_GleisSystem).Elements("Gleis").ElementAtOrDefault(_Index).Elements("Meldung").ElementAtOrDefault(_SG_Index).Elements("Route").ElementAtOrDefault(i).Elements("Tracks").Elements("Table").AttributeValue("Count"));
+				for (int j = 0; j <= Anzahl - 1; j++)
 				{
 					var s = "e" + Conversions.ToString(j);
-					var tracks = (_XE.Elements("Gleissystem").ElementAtOrDefault(_GleisSystem).Elements("Gleis").ElementAtOrDefault(_Index).Elements("Meldung").ElementAtOrDefault(_SG_Index).Elements("Route").ElementAtOrDefault(i).Elements("Tracks").ElementAtOrDefault(0).Elements("Table").ElementAtOrDefault(0).Attribute(s).Value.ToString());
-					_Data_SG_Route.Tracks.Add(Conversions.ToInteger(tracks));
+					var Eintrag = _XE.Elements("Gleissystem").ElementAtOrDefault(_GleisSystem).Elements("Gleis").ElementAtOrDefault(_Index).Elements("Meldung").ElementAtOrDefault(_SG_Index).Elements("Route").ElementAtOrDefault(i).Elements("Tracks").ElementAtOrDefault(0).Elements("Table").ElementAtOrDefault(0).Attribute(s).Value;
+					_Data_SG_Route.Tracks.Add(Conversions.ToInteger(Eintrag));
 				}
 
 				// count TracksDir
-				tracksCnt = Conversions.ToInteger(_XE.Elements("Gleissystem").ElementAtOrDefault(_GleisSystem).Elements("Gleis").ElementAtOrDefault(_Index).Elements("Meldung").ElementAtOrDefault(_SG_Index).Elements("Route").ElementAtOrDefault(i).Elements("TracksDir").Elements("Table").AttributeValue("Count"));
-				for (int j = 0, loopTo3 = (tracksCnt - 1); j <= loopTo3; j++)
+				Anzahl = Conversions.ToInteger(_XE.Elements("Gleissystem").ElementAtOrDefault(_GleisSystem).Elements("Gleis").ElementAtOrDefault(_Index).Elements("Meldung").ElementAtOrDefault(_SG_Index).Elements("Route").ElementAtOrDefault(i).Elements("TracksDir").Elements("Table").AttributeValue("Count"));
+				for (int j = 0; j <= Anzahl - 1; j++)
 				{
 					var s = "e" + Conversions.ToString(j);
-					var tracks = (_XE.Elements("Gleissystem").ElementAtOrDefault(_GleisSystem).Elements("Gleis").ElementAtOrDefault(_Index).Elements("Meldung").ElementAtOrDefault(_SG_Index).Elements("Route").ElementAtOrDefault(i).Elements("TracksDir").ElementAtOrDefault(0).Elements("Table").ElementAtOrDefault(0).Attribute(s).Value.ToString());
-					_Data_SG_Route.TracksDir.Add(Conversions.ToInteger(tracks));
+					var Eintrag = _XE.Elements("Gleissystem").ElementAtOrDefault(_GleisSystem).Elements("Gleis").ElementAtOrDefault(_Index).Elements("Meldung").ElementAtOrDefault(_SG_Index).Elements("Route").ElementAtOrDefault(i).Elements("TracksDir").ElementAtOrDefault(0).Elements("Table").ElementAtOrDefault(0).Attribute(s).Value;
+					_Data_SG_Route.TracksDir.Add(Conversions.ToInteger(Eintrag));
 				}
 
 				// count OpenSignal
-				tracksCnt = Conversions.ToInteger(_XE.Elements("Gleissystem").ElementAtOrDefault(_GleisSystem).Elements("Gleis").ElementAtOrDefault(_Index).Elements("Meldung").ElementAtOrDefault(_SG_Index).Elements("Route").ElementAtOrDefault(i).Elements("OpenSignal").Elements("Table").AttributeValue("Count"));
-				for (int j = 0, loopTo3 = (tracksCnt - 1); j <= loopTo3; j++)
+				Anzahl = Conversions.ToInteger(_XE.Elements("Gleissystem").ElementAtOrDefault(_GleisSystem).Elements("Gleis").ElementAtOrDefault(_Index).Elements("Meldung").ElementAtOrDefault(_SG_Index).Elements("Route").ElementAtOrDefault(i).Elements("OpenSignal").Elements("Table").AttributeValue("Count"));
+				for (int j = 0; j <= Anzahl - 1; j++)
 				{
 					var s = "e" + Conversions.ToString(j);
-					var tracks = (_XE.Elements("Gleissystem").ElementAtOrDefault(_GleisSystem).Elements("Gleis").ElementAtOrDefault(_Index).Elements("Meldung").ElementAtOrDefault(_SG_Index).Elements("Route").ElementAtOrDefault(i).Elements("OpenSignal").ElementAtOrDefault(0).Elements("Table").ElementAtOrDefault(0).Attribute(s).Value.ToString());
-					_Data_SG_Route.OpenSignal.Add(Conversions.ToInteger(tracks));
+					var Eintrag = _XE.Elements("Gleissystem").ElementAtOrDefault(_GleisSystem).Elements("Gleis").ElementAtOrDefault(_Index).Elements("Meldung").ElementAtOrDefault(_SG_Index).Elements("Route").ElementAtOrDefault(i).Elements("OpenSignal").ElementAtOrDefault(0).Elements("Table").ElementAtOrDefault(0).Attribute(s).Value;
+					_Data_SG_Route.OpenSignal.Add(Conversions.ToInteger(Eintrag));
 				}
 
 				// count OpenSignalStat
-				tracksCnt = Conversions.ToInteger(_XE.Elements("Gleissystem").ElementAtOrDefault(_GleisSystem).Elements("Gleis").ElementAtOrDefault(_Index).Elements("Meldung").ElementAtOrDefault(_SG_Index).Elements("Route").ElementAtOrDefault(i).Elements("OpenSignalStat").Elements("Table").AttributeValue("Count"));
-				for (int j = 0, loopTo3 = (tracksCnt - 1); j <= loopTo3; j++)
+				Anzahl = Conversions.ToInteger(_XE.Elements("Gleissystem").ElementAtOrDefault(_GleisSystem).Elements("Gleis").ElementAtOrDefault(_Index).Elements("Meldung").ElementAtOrDefault(_SG_Index).Elements("Route").ElementAtOrDefault(i).Elements("OpenSignalStat").Elements("Table").AttributeValue("Count"));
+				for (int j = 0; j <= Anzahl - 1; j++)
 				{
 					var s = "e" + Conversions.ToString(j);
-					var tracks = (_XE.Elements("Gleissystem").ElementAtOrDefault(_GleisSystem).Elements("Gleis").ElementAtOrDefault(_Index).Elements("Meldung").ElementAtOrDefault(_SG_Index).Elements("Route").ElementAtOrDefault(i).Elements("OpenSignalStat").ElementAtOrDefault(0).Elements("Table").ElementAtOrDefault(0).Attribute(s).Value.ToString());
-					_Data_SG_Route.OpenSignalStat.Add(Conversions.ToInteger(tracks));
+					var Eintrag = _XE.Elements("Gleissystem").ElementAtOrDefault(_GleisSystem).Elements("Gleis").ElementAtOrDefault(_Index).Elements("Meldung").ElementAtOrDefault(_SG_Index).Elements("Route").ElementAtOrDefault(i).Elements("OpenSignalStat").ElementAtOrDefault(0).Elements("Table").ElementAtOrDefault(0).Attribute(s).Value;
+					_Data_SG_Route.OpenSignalStat.Add(Conversions.ToInteger(Eintrag));
 				}
 
 				// count CloseSignal
-				tracksCnt = Conversions.ToInteger(_XE.Elements("Gleissystem").ElementAtOrDefault(_GleisSystem).Elements("Gleis").ElementAtOrDefault(_Index).Elements("Meldung").ElementAtOrDefault(_SG_Index).Elements("Route").ElementAtOrDefault(i).Elements("CloseSignal").Elements("Table").AttributeValue("Count"));
-				for (int j = 0, loopTo3 = (tracksCnt - 1); j <= loopTo3; j++)
+				Anzahl = Conversions.ToInteger(_XE.Elements("Gleissystem").ElementAtOrDefault(_GleisSystem).Elements("Gleis").ElementAtOrDefault(_Index).Elements("Meldung").ElementAtOrDefault(_SG_Index).Elements("Route").ElementAtOrDefault(i).Elements("CloseSignal").Elements("Table").AttributeValue("Count"));
+				for (int j = 0; j <= Anzahl - 1; j++)
 				{
 					var s = "e" + Conversions.ToString(j);
-					var tracks = (_XE.Elements("Gleissystem").ElementAtOrDefault(_GleisSystem).Elements("Gleis").ElementAtOrDefault(_Index).Elements("Meldung").ElementAtOrDefault(_SG_Index).Elements("Route").ElementAtOrDefault(i).Elements("CloseSignal").ElementAtOrDefault(0).Elements("Table").ElementAtOrDefault(0).Attribute(s).Value.ToString());
-					_Data_SG_Route.CloseSignal.Add(Conversions.ToInteger(tracks));
+					var Eintrag = _XE.Elements("Gleissystem").ElementAtOrDefault(_GleisSystem).Elements("Gleis").ElementAtOrDefault(_Index).Elements("Meldung").ElementAtOrDefault(_SG_Index).Elements("Route").ElementAtOrDefault(i).Elements("CloseSignal").ElementAtOrDefault(0).Elements("Table").ElementAtOrDefault(0).Attribute(s).Value;
+					_Data_SG_Route.CloseSignal.Add(Conversions.ToInteger(Eintrag));
 				}
 
 				// count CloseSignalStat
-				tracksCnt = Conversions.ToInteger(_XE.Elements("Gleissystem").ElementAtOrDefault(_GleisSystem).Elements("Gleis").ElementAtOrDefault(_Index).Elements("Meldung").ElementAtOrDefault(_SG_Index).Elements("Route").ElementAtOrDefault(i).Elements("CloseSignalStat").Elements("Table").AttributeValue("Count"));
-				for (int j = 0, loopTo3 = (tracksCnt - 1); j <= loopTo3; j++)
+				Anzahl = Conversions.ToInteger(_XE.Elements("Gleissystem").ElementAtOrDefault(_GleisSystem).Elements("Gleis").ElementAtOrDefault(_Index).Elements("Meldung").ElementAtOrDefault(_SG_Index).Elements("Route").ElementAtOrDefault(i).Elements("CloseSignalStat").Elements("Table").AttributeValue("Count"));
+				for (int j = 0; j <= Anzahl - 1; j++)
 				{
 					var s = "e" + Conversions.ToString(j);
-					var tracks = (_XE.Elements("Gleissystem").ElementAtOrDefault(_GleisSystem).Elements("Gleis").ElementAtOrDefault(_Index).Elements("Meldung").ElementAtOrDefault(_SG_Index).Elements("Route").ElementAtOrDefault(i).Elements("CloseSignalStat").ElementAtOrDefault(0).Elements("Table").ElementAtOrDefault(0).Attribute(s).Value.ToString());
-					_Data_SG_Route.CloseSignalStat.Add(Conversions.ToInteger(tracks));
+					var Eintrag = _XE.Elements("Gleissystem").ElementAtOrDefault(_GleisSystem).Elements("Gleis").ElementAtOrDefault(_Index).Elements("Meldung").ElementAtOrDefault(_SG_Index).Elements("Route").ElementAtOrDefault(i).Elements("CloseSignalStat").ElementAtOrDefault(0).Elements("Table").ElementAtOrDefault(0).Attribute(s).Value;
+					_Data_SG_Route.CloseSignalStat.Add(Conversions.ToInteger(Eintrag));
 				}
 
 				Data.Route.Add(_Data_SG_Route);
