@@ -33,8 +33,7 @@ namespace Tracks
 			Daten_Go_Immo.Progress = (string)_XE.Elements("Gebaeudesammlung").ElementAtOrDefault(_Index_GO).Elements("Immobile").ElementAtOrDefault(_Index_IM).Attribute("Progress");
 			Daten_Go_Immo.Duration = (string)_XE.Elements("Gebaeudesammlung").ElementAtOrDefault(_Index_GO).Elements("Immobile").ElementAtOrDefault(_Index_IM).Attribute("Duration");
 			int cBT = _XE.Elements("Gebaeudesammlung").ElementAtOrDefault(_Index_GO).Elements("Immobile").ElementAtOrDefault(_Index_IM).Elements("BeweglichesTeil").Count();
-			int BT_start = 0;
-			for (int BT_NR = BT_start, loopTo = checked(cBT - 1); BT_NR <= loopTo; BT_NR++)
+			for (int BT_NR = 0; BT_NR <= cBT - 1; BT_NR++)
 			{
 				Daten_BeweglichesTeil Daten_Bt = new Daten_BeweglichesTeil();
 				Daten_Bt.Parameter = (string)_XE.Elements("Gebaeudesammlung").ElementAtOrDefault(_Index_GO).Elements("Immobile").ElementAtOrDefault(_Index_IM).Elements("BeweglichesTeil").ElementAtOrDefault(BT_NR).Attribute("Parameter");
@@ -62,8 +61,7 @@ namespace Tracks
 			Daten_Go_Immo.BinY = Conversions.ToDouble(Strings.Replace((string)_XE.Elements("Gebaeudesammlung").ElementAtOrDefault(_Index_GO).Elements("Immobile").ElementAtOrDefault(_Index_IM).Elements("Dreibein").Elements("Vektor").ElementAtOrDefault(3).Attribute("y"), ".", Conversions.ToString(Dezimal), 1, -1, CompareMethod.Binary));
 			Daten_Go_Immo.BinZ = Conversions.ToDouble(Strings.Replace((string)_XE.Elements("Gebaeudesammlung").ElementAtOrDefault(_Index_GO).Elements("Immobile").ElementAtOrDefault(_Index_IM).Elements("Dreibein").Elements("Vektor").ElementAtOrDefault(3).Attribute("z"), ".", Conversions.ToString(Dezimal), 1, -1, CompareMethod.Binary));
 			int cAchsmodell = _XE.Elements("Gebaeudesammlung").ElementAtOrDefault(_Index_GO).Elements("Immobile").ElementAtOrDefault(_Index_IM).Elements("Modell").Elements("Achse").Count();
-			int Achs_start = 0;
-			for (int Achsmodell_NR = Achs_start, loopTo1 = checked(cAchsmodell - 1); Achsmodell_NR <= loopTo1; Achsmodell_NR++)
+			for (int Achsmodell_NR = 0; Achsmodell_NR <= cAchsmodell - 1; Achsmodell_NR++)
 			{
 				Daten_Modell Daten_Mod = new Daten_Modell();
 				Daten_Mod.Parameter = (string)_XE.Elements("Gebaeudesammlung").ElementAtOrDefault(_Index_GO).Elements("Immobile").ElementAtOrDefault(_Index_IM).Elements("Modell").Elements("Achse").ElementAtOrDefault(Achsmodell_NR).Attribute("Parameter");

@@ -134,10 +134,10 @@ namespace Tracks
             Daten_Routen_Sound DRS = new Daten_Routen_Sound();
             F = "RouteId_" + Conversions.ToString(_Item);
             XA = _XE.Elements(XName.Get("Options", "")).ElementAtOrDefault(0).Attribute(F);
-            DRS.ID = Conversions.ToInteger(XA.Value.ToString());
+            DRS.ID = Conversions.ToInteger(XA.Value);
             F = "RouteName_" + Conversions.ToString(_Item);
             XA = _XE.Elements(XName.Get("Options", "")).ElementAtOrDefault(0).Attribute(F);
-            DRS.Name = XA.Value.ToString();
+            DRS.Name = XA.Value;
             return DRS;
         }
         public object Sound_Lesen(XElement _XE, int _Item)
@@ -147,10 +147,10 @@ namespace Tracks
             Daten_Routen_Sound DRS = new Daten_Routen_Sound();
             F = "SoundId_" + Conversions.ToString(_Item);
             XA = _XE.Elements(XName.Get("Options", "")).ElementAtOrDefault(0).Attribute(F);
-            DRS.ID = Conversions.ToInteger(XA.Value.ToString());
+            DRS.ID = Conversions.ToInteger(XA.Value);
             F = "SoundName_" + Conversions.ToString(_Item);
             XA = _XE.Elements(XName.Get("Options", "")).ElementAtOrDefault(0).Attribute(F);
-            DRS.Name = XA.Value.ToString();
+            DRS.Name = XA.Value;
             return DRS;
         }
         public object TimeTable_Zaehlen(XElement _XE)
