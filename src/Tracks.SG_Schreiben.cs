@@ -49,49 +49,49 @@ namespace Tracks
 					_XE.Elements("Gleissystem").ElementAtOrDefault(SG.GleisSystem - 1).Elements("Gleis").ElementAtOrDefault(_Index).Elements("Meldung").ElementAtOrDefault(SG.SgID).Elements("Route").ElementAtOrDefault(i_SgRn).SetAttributeValue("Start", Strings.Replace(sgRoute.Start.ToString(), dezimalTrennzeichen.ToString(), ".", 1, -1, CompareMethod.Binary));
 					_XE.Elements("Gleissystem").ElementAtOrDefault(SG.GleisSystem - 1).Elements("Gleis").ElementAtOrDefault(_Index).Elements("Meldung").ElementAtOrDefault(SG.SgID).Elements("Route").ElementAtOrDefault(i_SgRn).SetAttributeValue("Stop", Strings.Replace(sgRoute.StopS.ToString(), dezimalTrennzeichen.ToString(), ".", 1, -1, CompareMethod.Binary));
 					_XE.Elements("Gleissystem").ElementAtOrDefault(SG.GleisSystem - 1).Elements("Gleis").ElementAtOrDefault(_Index).Elements("Meldung").ElementAtOrDefault(SG.SgID).Elements("Route").ElementAtOrDefault(i_SgRn).SetAttributeValue("Color", sgRoute.Color.ToString());
-					int endTracks = sgRoute.Tracks.Count;
-					SetFirstAttributeValue(_XE.Elements("Gleissystem").ElementAtOrDefault(SG.GleisSystem - 1).Elements("Gleis").ElementAtOrDefault(_Index).Elements("Meldung").ElementAtOrDefault(SG.SgID).Elements("Route").ElementAtOrDefault(i_SgRn).Elements("Tracks").Elements("Table"), "Count", endTracks.ToString());
-					for (int i_Tr = 0; i_Tr <= endTracks - 1; i_Tr++)
+					int Anzahl = sgRoute.Tracks.Count;
+					SetFirstAttributeValue(_XE.Elements("Gleissystem").ElementAtOrDefault(SG.GleisSystem - 1).Elements("Gleis").ElementAtOrDefault(_Index).Elements("Meldung").ElementAtOrDefault(SG.SgID).Elements("Route").ElementAtOrDefault(i_SgRn).Elements("Tracks").Elements("Table"), "Count", Anzahl.ToString());
+					for (int i_Tr = 0; i_Tr <= Anzahl - 1; i_Tr++)
 					{
 						string eName = "e" + Conversions.ToString(i_Tr);
 						_XE.Elements("Gleissystem").ElementAtOrDefault(SG.GleisSystem - 1).Elements("Gleis").ElementAtOrDefault(_Index).Elements("Meldung").ElementAtOrDefault(SG.SgID).Elements("Route").ElementAtOrDefault(i_SgRn).Elements("Tracks").Elements("Table").ElementAtOrDefault(0).SetAttributeValue(eName, sgRoute.Tracks[i_Tr].ToString());
 					}
 
-					endTracks = sgRoute.TracksDir.Count;
-					SetFirstAttributeValue(_XE.Elements("Gleissystem").ElementAtOrDefault(SG.GleisSystem - 1).Elements("Gleis").ElementAtOrDefault(_Index).Elements("Meldung").ElementAtOrDefault(SG.SgID).Elements("Route").ElementAtOrDefault(i_SgRn).Elements("TracksDir").Elements("Table"), "Count", endTracks.ToString());
-					for (int i_TrDir = 0; i_TrDir <= endTracks - 1; i_TrDir++)
+					Anzahl = sgRoute.TracksDir.Count;
+					SetFirstAttributeValue(_XE.Elements("Gleissystem").ElementAtOrDefault(SG.GleisSystem - 1).Elements("Gleis").ElementAtOrDefault(_Index).Elements("Meldung").ElementAtOrDefault(SG.SgID).Elements("Route").ElementAtOrDefault(i_SgRn).Elements("TracksDir").Elements("Table"), "Count", Anzahl.ToString());
+					for (int i_TrDir = 0; i_TrDir <= Anzahl - 1; i_TrDir++)
 					{
 						string eName = "e" + Conversions.ToString(i_TrDir);
 						_XE.Elements("Gleissystem").ElementAtOrDefault(SG.GleisSystem - 1).Elements("Gleis").ElementAtOrDefault(_Index).Elements("Meldung").ElementAtOrDefault(SG.SgID).Elements("Route").ElementAtOrDefault(i_SgRn).Elements("TracksDir").Elements("Table").ElementAtOrDefault(0).SetAttributeValue(eName, sgRoute.TracksDir[i_TrDir].ToString());
 					}
 
-					endTracks = sgRoute.OpenSignal.Count;
-					SetFirstAttributeValue(_XE.Elements("Gleissystem").ElementAtOrDefault(SG.GleisSystem - 1).Elements("Gleis").ElementAtOrDefault(_Index).Elements("Meldung").ElementAtOrDefault(SG.SgID).Elements("Route").ElementAtOrDefault(i_SgRn).Elements("OpenSignal").Elements("Table"), "Count", endTracks.ToString());
-					for (int i_OS = 0; i_OS <= endTracks - 1; i_OS++)
+					Anzahl = sgRoute.OpenSignal.Count;
+					SetFirstAttributeValue(_XE.Elements("Gleissystem").ElementAtOrDefault(SG.GleisSystem - 1).Elements("Gleis").ElementAtOrDefault(_Index).Elements("Meldung").ElementAtOrDefault(SG.SgID).Elements("Route").ElementAtOrDefault(i_SgRn).Elements("OpenSignal").Elements("Table"), "Count", Anzahl.ToString());
+					for (int i_OS = 0; i_OS <= Anzahl - 1; i_OS++)
 					{
 						string eName = "e" + Conversions.ToString(i_OS);
 						_XE.Elements("Gleissystem").ElementAtOrDefault(SG.GleisSystem - 1).Elements("Gleis").ElementAtOrDefault(_Index).Elements("Meldung").ElementAtOrDefault(SG.SgID).Elements("Route").ElementAtOrDefault(i_SgRn).Elements("OpenSignal").Elements("Table").ElementAtOrDefault(0).SetAttributeValue(eName, sgRoute.OpenSignal[i_OS].ToString());
 					}
 
-					endTracks = sgRoute.OpenSignalStat.Count;
-					SetFirstAttributeValue(_XE.Elements("Gleissystem").ElementAtOrDefault(SG.GleisSystem - 1).Elements("Gleis").ElementAtOrDefault(_Index).Elements("Meldung").ElementAtOrDefault(SG.SgID).Elements("Route").ElementAtOrDefault(i_SgRn).Elements("OpenSignalStat").Elements("Table"), "Count", endTracks.ToString());
-					for (int i_OSS = 0; i_OSS <= endTracks - 1; i_OSS++)
+					Anzahl = sgRoute.OpenSignalStat.Count;
+					SetFirstAttributeValue(_XE.Elements("Gleissystem").ElementAtOrDefault(SG.GleisSystem - 1).Elements("Gleis").ElementAtOrDefault(_Index).Elements("Meldung").ElementAtOrDefault(SG.SgID).Elements("Route").ElementAtOrDefault(i_SgRn).Elements("OpenSignalStat").Elements("Table"), "Count", Anzahl.ToString());
+					for (int i_OSS = 0; i_OSS <= Anzahl - 1; i_OSS++)
 					{
 						string eName = "e" + Conversions.ToString(i_OSS);
 						_XE.Elements("Gleissystem").ElementAtOrDefault(SG.GleisSystem - 1).Elements("Gleis").ElementAtOrDefault(_Index).Elements("Meldung").ElementAtOrDefault(SG.SgID).Elements("Route").ElementAtOrDefault(i_SgRn).Elements("OpenSignalStat").Elements("Table").ElementAtOrDefault(0).SetAttributeValue(eName, sgRoute.OpenSignalStat[i_OSS].ToString());
 					}
 
-					endTracks = sgRoute.CloseSignal.Count;
-					SetFirstAttributeValue(_XE.Elements("Gleissystem").ElementAtOrDefault(SG.GleisSystem - 1).Elements("Gleis").ElementAtOrDefault(_Index).Elements("Meldung").ElementAtOrDefault(SG.SgID).Elements("Route").ElementAtOrDefault(i_SgRn).Elements("CloseSignal").Elements("Table"), "Count", endTracks.ToString());
-					for (int i_CS = 0; i_CS <= endTracks - 1; i_CS++)
+					Anzahl = sgRoute.CloseSignal.Count;
+					SetFirstAttributeValue(_XE.Elements("Gleissystem").ElementAtOrDefault(SG.GleisSystem - 1).Elements("Gleis").ElementAtOrDefault(_Index).Elements("Meldung").ElementAtOrDefault(SG.SgID).Elements("Route").ElementAtOrDefault(i_SgRn).Elements("CloseSignal").Elements("Table"), "Count", Anzahl.ToString());
+					for (int i_CS = 0; i_CS <= Anzahl - 1; i_CS++)
 					{
 						string eName = "e" + Conversions.ToString(i_CS);
 						_XE.Elements("Gleissystem").ElementAtOrDefault(SG.GleisSystem - 1).Elements("Gleis").ElementAtOrDefault(_Index).Elements("Meldung").ElementAtOrDefault(SG.SgID).Elements("Route").ElementAtOrDefault(i_SgRn).Elements("CloseSignal").Elements("Table").ElementAtOrDefault(0).SetAttributeValue(eName, sgRoute.CloseSignal[i_CS].ToString());
 					}
 
-					endTracks = sgRoute.CloseSignalStat.Count;
-					SetFirstAttributeValue(_XE.Elements("Gleissystem").ElementAtOrDefault(SG.GleisSystem - 1).Elements("Gleis").ElementAtOrDefault(_Index).Elements("Meldung").ElementAtOrDefault(SG.SgID).Elements("Route").ElementAtOrDefault(i_SgRn).Elements("CloseSignalStat").Elements("Table"), "Count", endTracks.ToString());
-					for (int i_CSS = 0; i_CSS <= endTracks - 1; i_CSS++)
+					Anzahl = sgRoute.CloseSignalStat.Count;
+					SetFirstAttributeValue(_XE.Elements("Gleissystem").ElementAtOrDefault(SG.GleisSystem - 1).Elements("Gleis").ElementAtOrDefault(_Index).Elements("Meldung").ElementAtOrDefault(SG.SgID).Elements("Route").ElementAtOrDefault(i_SgRn).Elements("CloseSignalStat").Elements("Table"), "Count", Anzahl.ToString());
+					for (int i_CSS = 0; i_CSS <= Anzahl - 1; i_CSS++)
 					{
 						string eName = "e" + Conversions.ToString(i_CSS);
 						_XE.Elements("Gleissystem").ElementAtOrDefault(SG.GleisSystem - 1).Elements("Gleis").ElementAtOrDefault(_Index).Elements("Meldung").ElementAtOrDefault(SG.SgID).Elements("Route").ElementAtOrDefault(i_SgRn).Elements("CloseSignalStat").Elements("Table").ElementAtOrDefault(0).SetAttributeValue(eName, sgRoute.CloseSignalStat[i_CSS].ToString());
