@@ -61,9 +61,7 @@ namespace Tracks
 			}
 			catch (Exception exception)
 			{
-				ProjectData.SetProjectError(exception);
 				retwert = false;
-				ProjectData.ClearProjectError();
 			}
 			return retwert;
 		}

@@ -157,10 +157,7 @@ public partial class Tracks
 	}
 	catch (Exception e)
 	{
-		ProjectData.SetProjectError(e);
-		
 		Data.GleisID = 0;
-		ProjectData.ClearProjectError();
 	}
 	return Data;
 	}

@@ -194,9 +194,7 @@ public partial class Tracks
         }
         catch (Exception ex)
         {
-            ProjectData.SetProjectError(ex);
             result = false;
-            ProjectData.ClearProjectError();
         }
         return result;
     }
